@@ -3,11 +3,7 @@ using System.IO.Ports;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Diagnostics;
-using static Control_UCAM_BASIC.Communications_Controller.Comms_Controller;
-using static Control_UCAM_BASIC.Graphing_Data_Point.Graph_sample;
-using static Control_UCAM_BASIC.IO_Test_List.IOTests_list;
 using System.Windows.Forms.DataVisualization.Charting;
-using Generac.Winforms.Controls.Controls;
 
 namespace GENERATOR_APP
 {
@@ -27,7 +23,7 @@ namespace GENERATOR_APP
                 test_check_box.FlatStyle = FlatStyle.Flat;
                 test_check_box.FlatAppearance.BorderSize = 0;
                 test_check_box.FlatAppearance.CheckedBackColor = Color.DarkOrange;
-                test_check_box.Text = t_IOtest_names_array[i].ToString();
+                test_check_box.Text = IOTests_list.t_IOtest_names_array[i].ToString();
                 flp_select_tests.Controls.Add(test_check_box);
             }
         }

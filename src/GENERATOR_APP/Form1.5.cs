@@ -3,7 +3,6 @@ using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
-using Elbebex.Winforms.MessageBox;           // link to dll in project
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Diagnostics;
 
@@ -748,7 +747,6 @@ namespace GENERATOR_APP
         /****************************************IO TEST BUTTONS*************************************/
 
 
-        int IO_write_command; //This variable is used to inform if we want to pause or contue the IO test. 
         ushort IOtest_level = 0;
         ushort IOtest_level_used_on_reset = 0;
         private void b_IO_test_init_Click(object sender, EventArgs e)

@@ -19,6 +19,16 @@ namespace GENERATOR_APP
             // The resolve handler is attached before the form is built, so a missing assembly
             // needed by Form1 can be supplied from the embedded resource.
             AppDomain.CurrentDomain.AssemblyResolve += CurrentDomain_AssemblyResolve;
+            Run(args);
+        }
+
+        /// <summary>
+        /// Form1 is first named here, not in Main: Mono loads the types of Form1's fields when it
+        /// compiles the method that creates it, and that must come after the handler is attached.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        static void Run(string[] args)
+        {
             Application.Run(new Form1(args));
         }
 
