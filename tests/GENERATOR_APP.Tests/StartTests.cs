@@ -11,6 +11,7 @@ namespace GENERATOR_APP.Tests
         [Fact]
         public void A_port_that_appears_shows_in_the_port_list()
         {
+            File.Delete("/dev/ttyUSB91");
             using (AppUnderTest app = new AppUnderTest())
             {
                 ComboBox box = app.Control<ComboBox>("cb_com_ports");
@@ -20,6 +21,7 @@ namespace GENERATOR_APP.Tests
                     Assert.True(app.WaitFor(() => box.Items.Contains("/dev/ttyUSB91")));
                     socat.Kill();
                 }
+                File.Delete("/dev/ttyUSB91");
                 Assert.Empty(app.Errors);
             }
         }
