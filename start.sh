@@ -7,8 +7,8 @@ set -euo pipefail
 cd "$(dirname "$0")"
 port=${GENSET_PORT:-/dev/ttyUSB0}
 standin_port=$(mktemp -u /tmp/genset-controller.XXXXXX)
-dotnet build src -nologo -v q
-dotnet build stubs/Controller -nologo -v q
+dotnet build src -nologo -v q -nodeReuse:false -p:UseSharedCompilation=false
+dotnet build stubs/Controller -nologo -v q -nodeReuse:false -p:UseSharedCompilation=false
 socat pty,rawer,link="$port" pty,rawer,link="$standin_port" &
 socat=$!
 ctl=

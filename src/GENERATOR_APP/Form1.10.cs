@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.IO.Ports;
 using System.Linq;
@@ -8,12 +9,57 @@ namespace GENERATOR_APP
 {
     public partial class Form1 : Form
     {
+        #region REGISTER MAP
+        // Registers that the rest of the code does not fix; README.md lists them. The controller
+        // answers at SLAVE_ADDRESS. Scaling: volts as they are, currents, power, frequency in
+        // tenths, power factors in hundredths, versions as major << 8 | minor. No text is packed in
+        // registers: every text shown is built here from numbers.
+        private const byte SLAVE_ADDRESS = 1;
+
+        // write_command values 13..34, 127, 570, 0x229 and 7080 are written here, once each
+        private const ushort COMMAND_REG = 1000;
+
+        // live block read every cycle: LIVE_START + the offsets below
+        private const ushort LIVE_START = 100;
+        private const ushort LIVE_COUNT = 45;
+        private const int LIVE_STATUS = 0, LIVE_ALARM_CODE = 1, LIVE_ENGINE_STATE = 2,
+            LIVE_UTIL_VOLT = 3,         // total, then phases A, B, C
+            LIVE_GEN_VOLT = 7,          // total, then phases A, B, C
+            LIVE_GEN_CURR = 11,         // total, then phases A, B, C (tenths of A)
+            LIVE_PF = 15,               // average, then phases A, B, C (hundredths)
+            LIVE_REAL_POWER = 19, LIVE_APPARENT_POWER = 20,     // tenths of kW
+            LIVE_GEN_FREQ = 21,         // tenths of Hz
+            LIVE_ENGINE_SPEED = 22, LIVE_DIGITAL_OUT = 23,
+            LIVE_RUN_HOURS = 24,        // high word, then low word
+            LIVE_PROTECTED_HOURS = 26,
+            LIVE_INSPECT_BATT_DAYS = 27,    // days since 1970-01-01
+            LIVE_SCHEDULE_A_DAYS = 28, LIVE_SCHEDULE_A_HOURS = 29,
+            LIVE_SCHEDULE_B_DAYS = 30, LIVE_SCHEDULE_B_HOURS = 31,
+            LIVE_MAINT_ACTIVE = 32, LIVE_RESET_REASON = 33,
+            LIVE_EXCEPTION_CODE = 34,   // 0 = none
+            LIVE_EXCEPTION_ADDR = 35,   // high word, then low word
+            LIVE_CAN_INIT_FAILED = 37, LIVE_REGISTRATION = 38,
+            LIVE_BOOT_VER = 39, LIVE_FW_VER = 40, LIVE_HW_VER = 41, LIVE_ECU_VER = 42,
+            LIVE_EEPROM_VER = 43, LIVE_FW_BUILD = 44;
+
+        // settings blocks whose register numbers the code fixes (clock 14-16, model 25, ...)
+        private const ushort CLOCK_START = 14;      // 14..47
+        private const ushort CLOCK_COUNT = 34;
+        private const ushort SN_START = 500;        // 500..597
+        private const ushort SN_COUNT = 98;
+        #endregion
+
         // time between two refreshes of the form (ms)
         private const int REFRESH_MS = 250;
 
+        // worker state: the port is open, the controller stopped answering
+        private bool link_open = false;
+        private bool link_lost = false;
+
         /// <summary>
         /// The worker behind the dumper BackgroundWorker. It never touches a control: it fills the
-        /// fields that UpdateForm paints and reports progress once a cycle, until the form is gone.
+        /// fields that UpdateForm paints, carries out what the buttons ask for, and reports
+        /// progress once a cycle, until the form is gone.
         /// </summary>
         private void BackgroundTask(object sender, DoWorkEventArgs e)
         {
@@ -27,7 +73,46 @@ namespace GENERATOR_APP
                     update_comports = true;
                 }
 
-                if (!t_connection_state)
+                if (t_connection_state && !link_open)
+                {
+                    if (mb == null)
+                    {
+                        mb = new Modbus_Poll_CS.modbus();
+                    }
+                    link_open = mb.Open(comm_port, baud_rate);
+                    link_lost = false;
+                    check_build_num = 0;
+                    t_char_stat = mb.modbusStatus;
+                }
+                else if (!t_connection_state && link_open)
+                {
+                    mb.Close();
+                    link_open = false;
+                }
+
+                if (t_connection_state && link_open)
+                {
+                    CarryOutRequests();
+                    if (Poll())
+                    {
+                        if (link_lost)
+                        {
+                            enable_controls();
+                        }
+                        link_lost = false;
+                    }
+                    else
+                    {
+                        if (!link_lost)
+                        {
+                            disable_controls();
+                        }
+                        link_lost = true;
+                        t_stat = "Connection dropped...oops!";
+                    }
+                    t_char_stat = mb.modbusStatus;
+                }
+                else
                 {
                     t_stat = "Not connected to Genset";
                 }
@@ -35,6 +120,160 @@ namespace GENERATOR_APP
                 dumper.ReportProgress(0);
                 Thread.Sleep(REFRESH_MS);
             }
+        }
+
+        /// <summary>Reads count registers from start; null when the controller did not answer.</summary>
+        private ushort[] ReadRegs(ushort start, ushort count)
+        {
+            ushort[] values = null;
+            return mb.SendFc3(SLAVE_ADDRESS, start, count, ref values) ? values : null;
+        }
+
+        private bool WriteRegs(ushort start, params ushort[] values)
+        {
+            return mb.SendFc16(SLAVE_ADDRESS, start, values);
+        }
+
+        /// <summary>Sends what the buttons staged: commands, register reads and writes, settings.</summary>
+        private void CarryOutRequests()
+        {
+            if (write_command == 1)
+            {
+                t_mb_read_values = WriteRegs(write_reg_num, write_reg_val)
+                    ? "Wrote " + write_reg_val + " to register " + write_reg_num
+                    : "Write to register " + write_reg_num + " failed";
+                write_command = 0;
+            }
+            else if (write_command == 2)
+            {
+                // the clock update: one of registers 14, 15, 16 a cycle, staged by the helper
+                if (updating_time)
+                {
+                    update_time_helper_func();
+                    WriteRegs(time_set, write_reg_val);
+                    num_writes--;
+                }
+                if (!updating_time || num_writes == 0)
+                {
+                    updating_time = false;
+                    time_write_cntrl = 0;
+                    write_command = 0;
+                }
+            }
+            else if (write_command != 0)
+            {
+                WriteRegs(COMMAND_REG, write_command);
+                write_command = 0;
+            }
+
+            if (read_command == 1)
+            {
+                ushort[] values = ReadRegs(read_reg_num, read_reg_count);
+                t_mb_read_values = values == null
+                    ? "Read of register " + read_reg_num + " failed"
+                    : string.Join("  ", values.Select((v, i) => (read_reg_num + i) + ": " + v));
+                read_command = 0;
+            }
+
+            int count = config_write_count;
+            if (count > 0)
+            {
+                bool all_written = true;
+                for (int i = 0; i < count; i++)
+                {
+                    all_written &= WriteRegs(config_write_reg[i], config_write_val[i]);
+                }
+                config_write_count = 0;
+                string status = all_written ? "Write successful (" + count + " registers)" : "One or more write failed";
+                if (active_tab == "AVR")
+                    t_avr_upd_status = status;
+                else if (active_tab == "Calibrate")
+                    t_cal_upd_status = status;
+                else
+                    t_config_upd_status = status;
+            }
+        }
+
+        /// <summary>Reads what every tab shows and what the active tab needs; false when the controller did not answer.</summary>
+        private bool Poll()
+        {
+            ushort[] live = ReadRegs(LIVE_START, LIVE_COUNT);
+            ushort[] clock = live == null ? null : ReadRegs(CLOCK_START, CLOCK_COUNT);
+            ushort[] sn = clock == null ? null : ReadRegs(SN_START, SN_COUNT);
+            if (sn == null)
+            {
+                return false;
+            }
+
+            t_stat = get_status_text((short)live[LIVE_STATUS]);
+            alarm_code = (short)live[LIVE_ALARM_CODE];
+            t_eng_state = (short)live[LIVE_ENGINE_STATE];
+            t_util_volt = live[LIVE_UTIL_VOLT].ToString();
+            t_util_volt_A = live[LIVE_UTIL_VOLT + 1].ToString();
+            t_util_volt_B = live[LIVE_UTIL_VOLT + 2].ToString();
+            t_util_volt_C = live[LIVE_UTIL_VOLT + 3].ToString();
+            t_gene_volt = live[LIVE_GEN_VOLT].ToString();
+            t_gene_volt_A = live[LIVE_GEN_VOLT + 1].ToString();
+            t_gene_volt_B = live[LIVE_GEN_VOLT + 2].ToString();
+            t_gene_volt_C = live[LIVE_GEN_VOLT + 3].ToString();
+            t_gene_curr = Tenths(live[LIVE_GEN_CURR]);
+            t_gene_curr_A = Tenths(live[LIVE_GEN_CURR + 1]);
+            t_gene_curr_B = Tenths(live[LIVE_GEN_CURR + 2]);
+            t_gene_curr_C = Tenths(live[LIVE_GEN_CURR + 3]);
+            t_pf = ((short)live[LIVE_PF] / 100.0).ToString("0.00");
+            t_pf_A = ((short)live[LIVE_PF + 1] / 100.0).ToString("0.00");
+            t_pf_B = ((short)live[LIVE_PF + 2] / 100.0).ToString("0.00");
+            t_pf_C = ((short)live[LIVE_PF + 3] / 100.0).ToString("0.00");
+            t_real_power = Tenths(live[LIVE_REAL_POWER]);
+            t_apparent_power = Tenths(live[LIVE_APPARENT_POWER]);
+            t_gene_freq = Tenths(live[LIVE_GEN_FREQ]);
+            t_engi_spee = live[LIVE_ENGINE_SPEED].ToString();
+            digi_out = live[LIVE_DIGITAL_OUT];
+            run_hours = (uint)(live[LIVE_RUN_HOURS] << 16 | live[LIVE_RUN_HOURS + 1]);
+            protected_hours = (short)live[LIVE_PROTECTED_HOURS];
+            inspect_batt_days = (short)live[LIVE_INSPECT_BATT_DAYS];
+            schedule_a_days = (short)live[LIVE_SCHEDULE_A_DAYS];
+            schedule_a_hours = (short)live[LIVE_SCHEDULE_A_HOURS];
+            schedule_b_days = (short)live[LIVE_SCHEDULE_B_DAYS];
+            schedule_b_hours = (short)live[LIVE_SCHEDULE_B_HOURS];
+            maint_active = (short)live[LIVE_MAINT_ACTIVE];
+            t_reset_reason = live[LIVE_RESET_REASON].ToString();
+            t_exception_code = live[LIVE_EXCEPTION_CODE] == 0 ? "----" : "0x" + live[LIVE_EXCEPTION_CODE].ToString("X4");
+            t_exception_addr = "0x" + (live[LIVE_EXCEPTION_ADDR] << 16 | live[LIVE_EXCEPTION_ADDR + 1]).ToString("X8");
+            hide_CAN_Init = live[LIVE_CAN_INIT_FAILED] != 0;
+            t_boot_ver = "Bootloader Version # " + Version(live[LIVE_BOOT_VER]);
+            t_fw_ver = "Firmware Version   # " + Version(live[LIVE_FW_VER]);
+            t_hw_ver = "Hardware Version   # " + Version(live[LIVE_HW_VER]);
+            t_ecu_ver = "ECU Version        # " + Version(live[LIVE_ECU_VER]);
+            t_eeprom_ver = "EEPROM Version     # " + Version(live[LIVE_EEPROM_VER]);
+            var_fw_build = live[LIVE_FW_BUILD];
+            t_fw_build = "Firmware Build     # " + var_fw_build;
+            if (check_build_num == 0)
+            {
+                check_build_num = 1;
+            }
+
+            // clock: 14 = hour << 8 | minute, 15 = month << 8 | day, 16 = years since 2000
+            t_date_time = string.Format("Date      : {0:00}/{1:00}/{2} {3:00}:{4:00}",
+                clock[15 - CLOCK_START] >> 8, clock[15 - CLOCK_START] & 0xFF, 2000 + clock[16 - CLOCK_START],
+                clock[14 - CLOCK_START] >> 8, clock[14 - CLOCK_START] & 0xFF);
+            t_model = (short)clock[25 - CLOCK_START];
+            model_id = t_model;
+            t_model_id = get_model_id_text(model_id);
+
+            handleSN(sn.Take(5).Select(v => (short)v).ToArray());
+            handleRegistrationStatus(live[LIVE_REGISTRATION]);
+            return true;
+        }
+
+        private static string Tenths(ushort value)
+        {
+            return (value / 10.0).ToString("0.0");
+        }
+
+        private static string Version(ushort value)
+        {
+            return (value >> 8) + "." + (value & 0xFF);
         }
     }
 }

@@ -968,9 +968,8 @@ namespace GENERATOR_APP
                 case 3:
                     {
                         time_set = 16;
-                        // The year is sent as the calendar year less 8, so the controller must add
-                        // the same 8 back when reading it.
-                        write_reg_val = (ushort)(System.DateTime.Now.Year - 8);
+                        // The year is sent as years since 2000, as the date picker writes it.
+                        write_reg_val = (ushort)(System.DateTime.Now.Year - 2000);
                         Thread.Sleep(10);
                         break;
                     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -11,32 +12,47 @@ using GENERATOR_APP;
 namespace GENERATOR_APP.Tests
 {
     /// <summary>
-    /// Runs Form1 as Program does, on its own UI thread with a message loop, and reaches its
-    /// private fields and handlers the way a user's clicks would.
+    /// Runs Form1 as Program does, on a UI thread with a message loop, and reaches its private
+    /// fields and handlers the way a user's clicks would. All forms share one UI thread: Mono's
+    /// WindowsFormsSynchronizationContext posts through one control, made on the first UI thread.
     /// </summary>
     public sealed class AppUnderTest : IDisposable
     {
+        private static Control host;
+        private static readonly List<Exception> errors = new List<Exception>();
+
         public readonly Form1 Form;
-        public readonly List<Exception> Errors = new List<Exception>();
-        private readonly Thread ui;
+        private readonly int firstError;
 
         public AppUnderTest()
         {
-            Form1 form = null;
-            ManualResetEvent shown = new ManualResetEvent(false);
-            ui = new Thread(() =>
+            if (host == null)
             {
-                Application.ThreadException += (s, e) => { lock (Errors) Errors.Add(e.Exception); };
-                form = new Form1(new string[0]);
-                form.Shown += (s, e) => shown.Set();
-                Application.Run(form);
-            });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
-            if (!shown.WaitOne(60000))
-                throw new TimeoutException("Form1 did not show");
-            Form = form;
+                ManualResetEvent ready = new ManualResetEvent(false);
+                Thread ui = new Thread(() =>
+                {
+                    Application.ThreadException += (s, e) => { lock (errors) errors.Add(e.Exception); };
+                    host = new Control();
+                    host.CreateControl();
+                    ready.Set();
+                    Application.Run();
+                });
+                ui.IsBackground = true;
+                ui.SetApartmentState(ApartmentState.STA);
+                ui.Start();
+                ready.WaitOne();
+            }
+            lock (errors) firstError = errors.Count;
+            Form = (Form1)host.Invoke(new Func<Form1>(() =>
+            {
+                Form1 form = new Form1(new string[0]);
+                form.Show();
+                return form;
+            }));
         }
+
+        /// <summary>Exceptions the UI thread caught while this form was up.</summary>
+        public Exception[] Errors { get { lock (errors) return errors.Skip(firstError).ToArray(); } }
 
         public T Ui<T>(Func<T> f) { return (T)Form.Invoke(f); }
         public void Ui(Action a) { Form.Invoke(a); }
@@ -63,6 +79,15 @@ namespace GENERATOR_APP.Tests
             });
         }
 
+        /// <summary>Chooses the port once the worker lists it and presses CONNECT.</summary>
+        public void Connect(string port)
+        {
+            if (!WaitFor(() => Get<string[]>("old_ports").Contains(port) && !Get<bool>("update_comports")))
+                throw new TimeoutException(port + " is not listed");
+            Ui(() => Control<ComboBox>("cb_com_ports").SelectedItem = port);
+            Click("b_conn");
+        }
+
         /// <summary>Waits until the condition, read on the UI thread, holds.</summary>
         public bool WaitFor(Func<bool> condition, int ms = 10000)
         {
@@ -86,8 +111,7 @@ namespace GENERATOR_APP.Tests
 
         public void Dispose()
         {
-            try { Ui(() => Form.Close()); } catch (ObjectDisposedException) { } catch (InvalidOperationException) { }
-            ui.Join(10000);
+            Ui(() => Form.Close());
         }
     }
 }

@@ -16,7 +16,7 @@ namespace GENERATOR_APP.Tests
             {
                 ComboBox box = app.Control<ComboBox>("cb_com_ports");
                 Assert.False(app.Ui(() => box.Items.Contains("/dev/ttyUSB91")));
-                using (Process socat = Process.Start("socat", "pty,rawer,link=/dev/ttyUSB91 pty,rawer"))
+                using (Process socat = ControllerStandIn.Start("socat", "pty,rawer,link=/dev/ttyUSB91 pty,rawer"))
                 {
                     Assert.True(app.WaitFor(() => box.Items.Contains("/dev/ttyUSB91")));
                     socat.Kill();
