@@ -17,4 +17,4 @@ for _ in 1 2 3 4 5 6 7 8 9 10; do [ -e "$standin_port" ] && break; sleep 0.2; do
 mono stubs/Controller/bin/Debug/net48/Controller.exe "$standin_port" <&0 &
 ctl=$!
 cd src/bin/Debug/net48
-MONO_IOMAP=all mono GENERATOR_APP.exe
+LANG=en_US.UTF-8 MONO_IOMAP=all mono GENERATOR_APP.exe

@@ -47,10 +47,23 @@ namespace GENERATOR_APP
         private const ushort CLOCK_COUNT = 34;
         private const ushort SN_START = 500;        // 500..597
         private const ushort SN_COUNT = 98;
+        private const ushort CONFIG_START = 1557;   // 1557..1620, and 1818 on its own
+        private const ushort CONFIG_COUNT = 64;
+        private const ushort CAL_START = 8069;      // 8069..8077
+        private const ushort CAL_COUNT = 9;
+
+        // AVR block: live values at AVR_START + the offsets below, settings at 6035..6056
+        private const ushort AVR_START = 6000;
+        private const ushort AVR_COUNT = 57;
+        private const int AVR_GEN_VOLT = 0, AVR_GEN_FREQ = 1 /* tenths of Hz */, AVR_TDA = 2,
+            AVR_P_RES = 3, AVR_I_RES = 4, AVR_D_RES = 5, AVR_STEADY = 6, AVR_HUNTING = 7;
         #endregion
 
         // time between two refreshes of the form (ms)
         private const int REFRESH_MS = 250;
+
+        // AVR changes kept for the Log sub-tab, at most this many
+        private const int AVR_HISTORY_STEPS = 22;
 
         // worker state: the port is open, the controller stopped answering
         private bool link_open = false;
@@ -263,7 +276,233 @@ namespace GENERATOR_APP
 
             handleSN(sn.Take(5).Select(v => (short)v).ToArray());
             handleRegistrationStatus(live[LIVE_REGISTRATION]);
+
+            switch (active_tab)
+            {
+                case "Config":
+                    return PollConfig(clock, sn);
+                case "Calibrate":
+                    return PollCalibration();
+                case "AVR":
+                    return PollAvr();
+            }
             return true;
+        }
+
+        /// <summary>The Config tab's settings, each read back from the register it is written to.</summary>
+        private bool PollConfig(ushort[] clock, ushort[] sn)
+        {
+            if (once_upd_cfg)
+            {
+                once_upd_cfg_read_started = true;
+            }
+            ushort[] cfg = ReadRegs(CONFIG_START, CONFIG_COUNT);
+            ushort[] estop = cfg == null ? null : ReadRegs(1818, 1);
+            if (estop == null)
+            {
+                return false;
+            }
+            t_exer_hour = (short)(clock[44 - CLOCK_START] >> 8);
+            t_exer_min = (short)(clock[44 - CLOCK_START] & 0xFF);
+            t_exer_freq = (short)clock[45 - CLOCK_START];
+            t_exer_day = (short)clock[46 - CLOCK_START];
+            t_exer_lo_speed = (short)clock[47 - CLOCK_START];
+            t_volt_dropout = (short)clock[17 - CLOCK_START];
+            t_fuel_type = (short)sn[524 - SN_START];
+            t_cold = (short)sn[529 - SN_START];
+            t_exer_speed = (short)sn[552 - SN_START];
+            t_2wire = (short)sn[566 - SN_START];
+            t_volt_target = (short)sn[567 - SN_START];
+            t_time_warmup = (short)sn[568 - SN_START];
+            t_time_dropout = (short)sn[569 - SN_START];
+            t_volt_pickup = (short)sn[571 - SN_START];
+            t_exer_duration = (short)sn[574 - SN_START];
+            t_time_rtn_to_util = (short)sn[597 - SN_START];
+            t_exer_transfer = (short)cfg[1557 - CONFIG_START];
+            t_theft_alarm_en = (short)cfg[1598 - CONFIG_START];
+            t_overload_alarm = (short)cfg[1611 - CONFIG_START];
+            t_brightness = (short)cfg[1620 - CONFIG_START];
+            t_estop_alarm = (short)estop[0];
+            once_upd_cfg_data_ready = once_upd_cfg_read_started;
+            return true;
+        }
+
+        /// <summary>The nine calibration factors, 8069..8077.</summary>
+        private bool PollCalibration()
+        {
+            if (once_upd_cal)
+            {
+                once_upd_cal_read_started = true;
+            }
+            ushort[] cal = ReadRegs(CAL_START, CAL_COUNT);
+            if (cal == null)
+            {
+                return false;
+            }
+            t_cal_v_a = (short)cal[0];
+            t_cal_v_b = (short)cal[1];
+            t_cal_v_c = (short)cal[2];
+            t_cal_i_a = (short)cal[3];
+            t_cal_i_b = (short)cal[4];
+            t_cal_i_c = (short)cal[5];
+            t_util_cal_v_a = (short)cal[6];
+            t_util_cal_v_b = (short)cal[7];
+            t_util_cal_v_c = (short)cal[8];
+            once_upd_cal_data_ready = once_upd_cal_read_started;
+            return true;
+        }
+
+        /// <summary>
+        /// The AVR tab: live values into the plot's ring of samples (unless paused), the 22
+        /// settings, and a step of tuning history whenever the settings change.
+        /// </summary>
+        private bool PollAvr()
+        {
+            if (once_upd_avr)
+            {
+                once_upd_avr_read_started = true;
+            }
+            ushort[] avr = ReadRegs(AVR_START, AVR_COUNT);
+            if (avr == null)
+            {
+                return false;
+            }
+            avr_gen_volt = (short)avr[AVR_GEN_VOLT];
+            avr_gen_freq = (short)avr[AVR_GEN_FREQ];
+            avr_tda = (short)avr[AVR_TDA];
+            t_p_res = (short)avr[AVR_P_RES];
+            t_i_res = (short)avr[AVR_I_RES];
+            t_d_res = (short)avr[AVR_D_RES];
+            is_steady_state = (short)avr[AVR_STEADY];
+            is_hunting = (short)avr[AVR_HUNTING];
+
+            // the Pause button reads "Run" while the plot is paused
+            data_update = pause.Text == "Pause";
+            if (data_update)
+            {
+                data_volt[data_index] = avr_gen_volt;
+                data_freq[data_index] = (ushort)avr_gen_freq;
+                data_tda[data_index] = (ushort)avr_tda;
+                if (++data_index == data_volt.Length)
+                {
+                    data_index = 0;
+                    data_overflow = true;
+                }
+            }
+
+            t_gain_reduc = avr[6035 - AVR_START];
+            t_gain_reduc_per = avr[6036 - AVR_START];
+            t_gain_reduc_loaded = avr[6037 - AVR_START];
+            t_avr_load_apply_en = avr[6038 - AVR_START];
+            t_avr_load_apply_di = avr[6039 - AVR_START];
+            t_avr_load_apply_kff = avr[6040 - AVR_START];
+            t_avr_load_apply_dur = avr[6041 - AVR_START];
+            t_avr_load_remove_en = avr[6042 - AVR_START];
+            t_avr_load_remove_di = avr[6043 - AVR_START];
+            t_avr_load_remove_kff = avr[6044 - AVR_START];
+            t_avr_load_remove_dur = avr[6045 - AVR_START];
+            t_avr_min_pwm = avr[6046 - AVR_START];
+            t_avr_max_pwm = avr[6047 - AVR_START];
+            t_avr_ramp_rate = avr[6048 - AVR_START];
+            t_avr_ramp_pwm = avr[6049 - AVR_START];
+            t_avr_p = avr[6050 - AVR_START];
+            t_avr_i = avr[6051 - AVR_START];
+            t_avr_d = avr[6052 - AVR_START];
+            t_avr_vf = avr[6053 - AVR_START];
+            t_avr_fv = avr[6054 - AVR_START];
+            t_avr_cf1 = avr[6055 - AVR_START];
+            t_avr_cf2 = avr[6056 - AVR_START];
+            once_upd_avr_data_ready = once_upd_avr_read_started;
+
+            // the settings in avr_settings order (log_setting_names)
+            ushort[] settings = { t_avr_p, t_avr_i, t_avr_d, t_avr_vf, t_avr_fv, t_avr_cf1, t_avr_cf2,
+                t_gain_reduc, t_gain_reduc_per, t_gain_reduc_loaded, t_avr_load_apply_en, t_avr_load_apply_di,
+                t_avr_load_apply_kff, t_avr_load_apply_dur, t_avr_load_remove_en, t_avr_load_remove_di,
+                t_avr_load_remove_kff, t_avr_load_remove_dur, t_avr_ramp_rate, t_avr_ramp_pwm, t_avr_min_pwm, t_avr_max_pwm };
+            if (first_pass_avr)
+            {
+                // the values at the first read are the beginning of the day's tuning
+                first_pass_avr = false;
+                tuning_log[0, 0] = "Time";
+                for (int i = 0; i < NUM_AVR_SETTINGS; i++)
+                {
+                    begining_avr_settings[i] = avr_settings[i, 0] = (short)settings[i];
+                    tuning_log[0, i + 1] = log_setting_names[i];
+                }
+            }
+            else if (Enumerable.Range(0, NUM_AVR_SETTINGS).Any(i => avr_settings[i, 0] != (short)settings[i]))
+            {
+                // a change: the newest step goes to the last row, the oldest (row 1) drops out
+                string time = DateTime.Now.ToString("HH:mm:ss");
+                for (int row = 1; row < 10; row++)
+                {
+                    for (int col = 0; col <= NUM_AVR_SETTINGS; col++)
+                    {
+                        tuning_log[row, col] = tuning_log[row + 1, col];
+                    }
+                }
+                tuning_log[10, 0] = time;
+                lock (tuning_full_history)
+                {
+                    for (int col = 0; col <= NUM_AVR_SETTINGS; col++)
+                    {
+                        if (tuning_full_history[col] == null)
+                        {
+                            tuning_full_history[col] = new System.Collections.Generic.List<string>();
+                        }
+                        tuning_full_history[col].Add(col == 0 ? time : settings[col - 1].ToString());
+                        if (tuning_full_history[col].Count > AVR_HISTORY_STEPS)
+                        {
+                            tuning_full_history[col].RemoveAt(0);
+                        }
+                    }
+                }
+                for (int i = 0; i < NUM_AVR_SETTINGS; i++)
+                {
+                    avr_settings[i, 0] = (short)settings[i];
+                    tuning_log[10, i + 1] = settings[i].ToString();
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Fills the AVR Log sub-tab on the UI thread: a row per setting and ten columns of
+        /// recorded changes from AVR_Index_Offset, each headed by how many changes ago it was.
+        /// </summary>
+        private void fill_avr_log()
+        {
+            lock (tuning_full_history)
+            {
+                int steps = tuning_full_history[0] == null ? 0 : tuning_full_history[0].Count;
+                b_last_10_steps_avr.Visible = steps > 10;
+                b_next_ten_steps_avr.Visible = steps > 10;
+                if (tb_avr_log.Rows.Count != NUM_AVR_SETTINGS)
+                {
+                    tb_avr_log.Rows.Clear();
+                    for (int row = 0; row < NUM_AVR_SETTINGS; row++)
+                    {
+                        tb_avr_log.Rows.Add(log_setting_names[row]);
+                    }
+                }
+                for (int col = 0; col < 10; col++)
+                {
+                    int step = AVR_Index_Offset + col;
+                    string header = step < steps ? (steps - step).ToString() : "";
+                    if (tb_avr_log.Columns[col + 1].HeaderText != header)
+                    {
+                        tb_avr_log.Columns[col + 1].HeaderText = header;
+                    }
+                    for (int row = 0; row < NUM_AVR_SETTINGS; row++)
+                    {
+                        string value = step < steps ? tuning_full_history[row + 1][step] : "";
+                        if ((string)tb_avr_log.Rows[row].Cells[col + 1].Value != value)
+                        {
+                            tb_avr_log.Rows[row].Cells[col + 1].Value = value;
+                        }
+                    }
+                }
+            }
         }
 
         private static string Tenths(ushort value)

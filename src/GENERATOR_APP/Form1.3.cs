@@ -494,6 +494,7 @@ namespace GENERATOR_APP
                 }
 
                 l_avr_upd_status.Text = t_avr_upd_status;
+                fill_avr_log();
                 if (t_avr_upd_status.Contains("One or more write failed")) l_avr_upd_status.ForeColor = Color.Tomato;
                 else l_avr_upd_status.ForeColor = Color.SpringGreen;
 

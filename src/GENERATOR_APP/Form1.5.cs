@@ -117,7 +117,7 @@ namespace GENERATOR_APP
             config_write_reg[11] = 6039;
             config_write_val[11] = (ushort)nb_load_apply_di.Value;
             config_write_reg[12] = 6040;
-            config_write_val[12] = (ushort)nb_load_apply_kff.Value;
+            config_write_val[12] = (ushort)(nb_load_apply_kff.Value * 100); // the register holds Kff in hundredths, as the read divides it
             config_write_reg[13] = 6041;
             config_write_val[13] = (ushort)nb_load_apply_dur.Value;
             config_write_reg[14] = 6042;
@@ -125,7 +125,7 @@ namespace GENERATOR_APP
             config_write_reg[15] = 6043;
             config_write_val[15] = (ushort)nb_load_dump_di.Value;
             config_write_reg[16] = 6044;
-            config_write_val[16] = (ushort)nb_load_dump_kff.Value;
+            config_write_val[16] = (ushort)(nb_load_dump_kff.Value * 100);
             config_write_reg[17] = 6045;
             config_write_val[17] = (ushort)nb_load_dump_dur.Value;
             config_write_reg[18] = 6046;

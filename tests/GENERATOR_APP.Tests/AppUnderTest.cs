@@ -60,12 +60,49 @@ namespace GENERATOR_APP.Tests
         public T Get<T>(string field) { return Ui(() => (T)Field(field).GetValue(Form)); }
         public void Set(string field, object value) { Ui(() => Field(field).SetValue(Form, value)); }
         public T Control<T>(string field) where T : Control { return Get<T>(field); }
+        public string Text(string control) { return Ui(() => Control<Control>(control).Text); }
+        public bool Visible(string control) { return Ui(() => Control<Control>(control).Visible); }
 
         /// <summary>Raises a control's Click event, as a user's click does.</summary>
         public void Click(string control)
         {
             Ui(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(Get<Control>(control), new object[] { EventArgs.Empty }));
+        }
+
+        /// <summary>
+        /// Clicks a button that asks for a file name in a save dialog, answers it with path and
+        /// says Yes to the dialog's question whether to create the file.
+        /// </summary>
+        public void ClickAndSaveAs(string control, string path)
+        {
+            Form.BeginInvoke(new Action(() => typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Get<Control>(control), new object[] { EventArgs.Empty })));
+            Control[] dialog = WaitForDialog();
+            dialog.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            Form.BeginInvoke(new Action(() => dialog.OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick()));
+            Thread.Sleep(500);
+            Control[] question = WaitForDialog();
+            Form.BeginInvoke(new Action(() => question.OfType<Button>().First(b => b.Text.Replace("&", "") == "OK").PerformClick()));
+        }
+
+        /// <summary>The controls of the topmost dialog, once one shows.</summary>
+        private Control[] WaitForDialog()
+        {
+            Form dialog = null;
+            if (!WaitFor(() => (dialog = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != Form && f.Visible && f.Modal)) != null))
+                throw new TimeoutException("no dialog");
+            return Ui(() => Descendants(dialog).ToArray());
+        }
+
+        private static IEnumerable<Control> Descendants(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control grandchild in Descendants(child))
+                    yield return grandchild;
+            }
         }
 
         public void SelectTab(string text)

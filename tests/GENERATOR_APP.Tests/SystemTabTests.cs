@@ -10,11 +10,6 @@ namespace GENERATOR_APP.Tests
     /// <summary>The link to the controller, the System tab and register access (Debug tab).</summary>
     public class SystemTabTests
     {
-        private static string Text(AppUnderTest app, string control)
-        {
-            return app.Ui(() => app.Control<Control>(control).Text);
-        }
-
         [Fact]
         public void Connect_shows_the_controller_values_on_the_System_tab()
         {
@@ -22,27 +17,27 @@ namespace GENERATOR_APP.Tests
             using (AppUnderTest app = new AppUnderTest())
             {
                 app.Connect(controller.Port);
-                Assert.True(app.WaitFor(() => Text(app, "lstatus") == "6 - RUNNING WITH WARNING"), Text(app, "lstatus"));
-                Assert.Equal("2750 - (W) Low Battery", Text(app, "lAlarm"));
-                Assert.Equal("MODEL: 60HZ_1P_20KW", Text(app, "lmodel"));
-                Assert.Equal("Utility Voltage   (V) - 240    |  120     120     0    ", Text(app, "l_util_volt"));
-                Assert.Equal("Generator Current (A) - 45.2   |  22.6    22.6    0.0  ", Text(app, "l_gen_curr"));
-                Assert.Equal("Power Factor          - 0.98   |  0.98    0.97    0.00 ", Text(app, "l_pf"));
-                Assert.Equal("Generator Freq   (Hz) - 60.0   | ", Text(app, "l_gen_freq"));
-                Assert.Equal("Engine State          - RUNNING", Text(app, "l_engine_state"));
-                Assert.Equal("Firmware Version   # 3.5", Text(app, "l_fw_ver"));
-                Assert.Equal("Firmware Build     # 107", Text(app, "l_fw_build"));
-                Assert.Equal("Run Hours       - 1234", Text(app, "l_run_hours"));
-                Assert.Contains(new DateTime(2027, 3, 1).ToShortDateString(), Text(app, "l_maint_a"));
+                Assert.True(app.WaitFor(() => app.Text("lstatus") == "6 - RUNNING WITH WARNING"), app.Text("lstatus"));
+                Assert.Equal("2750 - (W) Low Battery", app.Text("lAlarm"));
+                Assert.Equal("MODEL: 60HZ_1P_20KW", app.Text("lmodel"));
+                Assert.Equal("Utility Voltage   (V) - 240    |  120     120     0    ", app.Text("l_util_volt"));
+                Assert.Equal("Generator Current (A) - 45.2   |  22.6    22.6    0.0  ", app.Text("l_gen_curr"));
+                Assert.Equal("Power Factor          - 0.98   |  0.98    0.97    0.00 ", app.Text("l_pf"));
+                Assert.Equal("Generator Freq   (Hz) - 60.0   | ", app.Text("l_gen_freq"));
+                Assert.Equal("Engine State          - RUNNING", app.Text("l_engine_state"));
+                Assert.Equal("Firmware Version   # 3.5", app.Text("l_fw_ver"));
+                Assert.Equal("Firmware Build     # 107", app.Text("l_fw_build"));
+                Assert.Equal("Run Hours       - 1234", app.Text("l_run_hours"));
+                Assert.Contains(new DateTime(2027, 3, 1).ToShortDateString(), app.Text("l_maint_a"));
                 Assert.Equal("Date      : 12/13/2026 14:30", app.Get<string>("t_date_time"));
-                Assert.Equal("Unregistered Unit", Text(app, "Activate"));
+                Assert.Equal("Unregistered Unit", app.Text("Activate"));
                 Assert.False(app.Ui(() => app.Control<Button>("b_auto").Enabled));
                 Assert.Equal(System.Drawing.Color.SeaGreen, app.Ui(() => app.Control<Button>("b_tran").BackColor));
 
                 // a value typed on the stand-in shows on the next refresh
                 controller.Set("100 3");
                 controller.Set("138 1");
-                Assert.True(app.WaitFor(() => Text(app, "lstatus") == "3 - RUNNING" && Text(app, "Activate") == "Registered Unit"));
+                Assert.True(app.WaitFor(() => app.Text("lstatus") == "3 - RUNNING" && app.Text("Activate") == "Registered Unit"));
                 Assert.True(app.Ui(() => app.Control<Button>("b_auto").Enabled));
                 Assert.Empty(app.Errors);
             }
@@ -56,7 +51,7 @@ namespace GENERATOR_APP.Tests
             {
                 controller.Set("138 1");
                 app.Connect(controller.Port);
-                Assert.True(app.WaitFor(() => Text(app, "Activate") == "Registered Unit"));
+                Assert.True(app.WaitFor(() => app.Text("Activate") == "Registered Unit"));
                 var buttons = new[] { Tuple.Create("b_auto", 15), Tuple.Create("b_manu", 14), Tuple.Create("b_off", 16),
                     Tuple.Create("b_rem_star", 25), Tuple.Create("b_rem_stop", 26), Tuple.Create("b_rem_exer", 27),
                     Tuple.Create("b_rem_clea", 13), Tuple.Create("clearMaintenance", 30), Tuple.Create("fwUpdate", 34),
@@ -84,7 +79,7 @@ namespace GENERATOR_APP.Tests
                 Assert.True(controller.WaitForLine("write 5 = 4242"));
                 app.Ui(() => { app.Control<NumericUpDown>("nb_read_reg").Value = 4; app.Control<NumericUpDown>("nb_read_count").Value = 2; });
                 app.Click("ReadReg");
-                Assert.True(app.WaitFor(() => Text(app, "l_mb_read_values") == "4: 0  5: 4242"), Text(app, "l_mb_read_values"));
+                Assert.True(app.WaitFor(() => app.Text("l_mb_read_values") == "4: 0  5: 4242"), app.Text("l_mb_read_values"));
                 Assert.Empty(app.Errors);
             }
         }
@@ -116,11 +111,11 @@ namespace GENERATOR_APP.Tests
                 app.Connect(controller.Port);
                 Assert.True(app.WaitFor(() => app.Ui(() => app.Control<Button>("b_auto").Enabled)));
                 controller.Signal("STOP");
-                Assert.True(app.WaitFor(() => Text(app, "lstatus") == "Connection dropped...oops!"));
+                Assert.True(app.WaitFor(() => app.Text("lstatus") == "Connection dropped...oops!"));
                 Assert.False(app.Ui(() => app.Control<Button>("b_auto").Enabled));
                 Assert.Equal("", app.Get<string>("t_gene_volt_A"));
                 controller.Signal("CONT");
-                Assert.True(app.WaitFor(() => Text(app, "lstatus") == "6 - RUNNING WITH WARNING"));
+                Assert.True(app.WaitFor(() => app.Text("lstatus") == "6 - RUNNING WITH WARNING"));
                 Assert.True(app.Ui(() => app.Control<Button>("b_auto").Enabled));
                 Assert.Empty(app.Errors);
             }
@@ -134,10 +129,10 @@ namespace GENERATOR_APP.Tests
             {
                 string device = ReadLink(controller.Port);
                 app.Connect(controller.Port);
-                Assert.True(app.WaitFor(() => Text(app, "lstatus") == "6 - RUNNING WITH WARNING"));
+                Assert.True(app.WaitFor(() => app.Text("lstatus") == "6 - RUNNING WITH WARNING"));
                 Assert.Contains(device, OpenFiles());
                 app.Click("b_conn");
-                Assert.True(app.WaitFor(() => Text(app, "lstatus") == "Not connected to Genset"));
+                Assert.True(app.WaitFor(() => app.Text("lstatus") == "Not connected to Genset"));
                 Assert.True(app.WaitFor(() => !OpenFiles().Contains(device)));
             }
         }
@@ -150,7 +145,7 @@ namespace GENERATOR_APP.Tests
                 app.Ui(() => app.Control<ComboBox>("cb_com_ports").SelectedIndex = -1);
                 app.Click("b_conn");
                 System.Threading.Thread.Sleep(1000);
-                Assert.Equal("CONNECT", Text(app, "b_conn"));
+                Assert.Equal("CONNECT", app.Text("b_conn"));
                 Assert.False(app.Get<bool>("t_connection_state"));
                 Assert.Equal("Not connected to Genset", app.Get<string>("t_stat"));
                 Assert.Empty(app.Errors);
