@@ -57,6 +57,26 @@ namespace GENERATOR_APP
         private const ushort AVR_COUNT = 57;
         private const int AVR_GEN_VOLT = 0, AVR_GEN_FREQ = 1 /* tenths of Hz */, AVR_TDA = 2,
             AVR_P_RES = 3, AVR_I_RES = 4, AVR_D_RES = 5, AVR_STEADY = 6, AVR_HUNTING = 7;
+
+        // Logs. An entry starts with its sequence number (0xFFFF = empty slot) and event code;
+        // times are seconds since 2000-01-01 in two registers (high, low).
+        //   run and maintenance: RUN_LOG_START / MAINT_LOG_START + 4 * n: seq, event, time
+        //   alarm: ALARM_LOG_START + LOG_ENTRY_SIZE * n: seq, event, alarm code, time
+        //   settings: SETTINGS_LOG_START + 8 * n: seq, event, register, default, original, final, time
+        // An alarm's snapshot (FAULT_SNAPSHOT_COUNT samples of each of the 22 rows, row after
+        // row) is the diagnostic record at DIAG_RECORD_START + DIAG_RECORD_SIZE * n.
+        private const int LOG_ENTRIES = 50, SETTINGS_LOG_ENTRIES = 100;
+        private const ushort DIAG_RECORD_START = 20000;
+
+        // Debug tabs
+        private const ushort TIMING_START = 7058;   // 7058 timing on (0xC0DE), 7060 max loop, 7061 average loop (us), 7062 free heap, 7063 lowest free heap
+        private const ushort TIMING_COUNT = 8;
+        private const ushort INPUTS_START = 7101;   // live inputs: 7101..7115 analog, 7131..7143 digital (AI_DI_INPUT_ENUM order)
+        private const ushort INPUTS_COUNT = 43;
+        private const ushort ECU_START = 7400;      // J1939 7400..7407, active alarms 7410..7419, warnings 7420..7429, ECU warnings 7430..7439, ECU alarms 7440..7449 (codes, 0 = none)
+        private const ushort ECU_COUNT = 50;
+        private static readonly string[] J1939_NAMES = { "Engine Speed    (rpm)", "Coolant Temp      (C)", "Oil Pressure    (psi)",
+            "Battery       (0.1 V)", "Fuel Press (0.1 inH2O)", "Intake Air Temp   (C)", "Throttle          (%)", "ECU State" };
         #endregion
 
         // time between two refreshes of the form (ms)
@@ -285,8 +305,199 @@ namespace GENERATOR_APP
                     return PollCalibration();
                 case "AVR":
                     return PollAvr();
+                case "Logs":
+                    return PollLogs();
+                case "Debug":
+                    return PollDebug();
+                case "Debug 2":
+                case "ECU Debug":
+                    return PollEcu();
             }
             return true;
+        }
+
+        /// <summary>The page of five entries of each log, and the snapshot of the alarm clicked.</summary>
+        private bool PollLogs()
+        {
+            if (g_dump_all_logs)
+            {
+                return DumpLogs();
+            }
+            for (int i = 0; i < 5; i++)
+            {
+                ushort[] a = ReadLogEntry(ALARM_LOG_START, LOG_ENTRY_SIZE, 5, alarm_index + i - 1, LOG_ENTRIES);
+                ushort[] m = a == null ? null : ReadLogEntry(MAINT_LOG_START, 4, 4, main_index + i - 1, LOG_ENTRIES);
+                ushort[] r = m == null ? null : ReadLogEntry(RUN_LOG_START, 4, 4, run_index + i - 1, LOG_ENTRIES);
+                ushort[] st = r == null ? null : ReadLogEntry(SETTINGS_LOG_START, 8, 8, settings_log_index + i - 1, SETTINGS_LOG_ENTRIES);
+                if (st == null)
+                {
+                    return false;
+                }
+                bool empty = a[0] == 0xFFFF;
+                t_seq_num_a[i] = LogSeq(a);
+                t_event_type_a[i] = get_event_type_text(a[1]);
+                t_ecode[i] = empty ? "" : get_ecode_text((short)a[2]);
+                t_timedate_a[i] = LogTime(a, 3);
+                t_seq_num_m[i] = LogSeq(m);
+                t_event_type_m[i] = get_event_type_text(m[1]);
+                t_timedate_m[i] = LogTime(m, 2);
+                t_seq_num_r[i] = LogSeq(r);
+                t_event_type_r[i] = get_event_type_text(r[1]);
+                t_timedate_r[i] = LogTime(r, 2);
+                empty = st[0] == 0xFFFF;
+                t_seq_num_settings_log[i] = LogSeq(st);
+                t_event_type_settings_log[i] = get_event_type_text(st[1]);
+                t_reg_settings_log[i] = empty ? "" : st[2].ToString();
+                t_default_value[i] = empty ? "" : st[3].ToString();
+                t_original_value[i] = empty ? "" : st[4].ToString();
+                t_final_value[i] = empty ? "" : st[5].ToString();
+                t_timedate_settings_log[i] = LogTime(st, 6);
+            }
+            return !lv_alarm_visible || ReadSnapshot((alarm_index + lv_alarm_index - 1) % LOG_ENTRIES);
+        }
+
+        /// <summary>Entry n (wrapping at entries) of a log, its first count registers.</summary>
+        private ushort[] ReadLogEntry(ushort start, int size, int count, int n, int entries)
+        {
+            return ReadRegs((ushort)(start + size * (n % entries)), (ushort)count);
+        }
+
+        private static string LogSeq(ushort[] entry)
+        {
+            return entry[0] == 0xFFFF ? "" : entry[0].ToString();
+        }
+
+        private static string LogTime(ushort[] entry, int at)
+        {
+            return entry[0] == 0xFFFF ? "" : new DateTime(2000, 1, 1).AddSeconds((uint)(entry[at] << 16 | entry[at + 1])).ToString("MM/dd/yy HH:mm:ss");
+        }
+
+        /// <summary>The diagnostic record of alarm slot n into the 22 snapshot rows.</summary>
+        private bool ReadSnapshot(int n)
+        {
+            const int ROWS = 22;
+            ushort start = (ushort)(DIAG_RECORD_START + DIAG_RECORD_SIZE * n);
+            for (int at = 0; at < ROWS * FAULT_SNAPSHOT_COUNT; at += 110)
+            {
+                ushort[] part = ReadRegs((ushort)(start + at), (ushort)Math.Min(110, ROWS * FAULT_SNAPSHOT_COUNT - at));
+                if (part == null)
+                {
+                    return false;
+                }
+                part.CopyTo(diag_record, at);
+            }
+            short[][] rows = { throttle_command, throttle_closed_offset, mixer_command, mixer_closed_offset, manifold_pressure,
+                transient_state, starter_engagement_pred, short_term_fuel_trim, long_term_fuel_trim, ignition_timing_cmd,
+                battery_voltage, driver_power_voltage, intake_air_temp, main_power_relay_cmd, secondary_fuel_sov_cmd,
+                cylinder_head_temp, steady_state_condition, heated_O2_sensor_mV, engine_state, snapshot_voltage,
+                snapshot_frequency, snapshot_current };
+            for (int row = 0; row < ROWS; row++)
+            {
+                for (int i = 0; i < FAULT_SNAPSHOT_COUNT; i++)
+                {
+                    rows[row][i] = (short)diag_record[row * FAULT_SNAPSHOT_COUNT + i];
+                }
+            }
+            return true;
+        }
+
+        /// <summary>
+        /// Dump Logs: every entry of the four logs into logs_dump_DATE_TIME.csv in the working
+        /// folder, with the progress bar moving.
+        /// </summary>
+        private bool DumpLogs()
+        {
+            Hide_dump_button = true;
+            logs_pb_value = 0;
+            int total = 3 * LOG_ENTRIES + SETTINGS_LOG_ENTRIES, done = 0;
+            System.Text.StringBuilder csv = new System.Text.StringBuilder("Log,Index,Seq #,Event,Alarm Code,Register,Default,Original,Final,Date & Time\r\n");
+            var logs = new[] {
+                Tuple.Create("Alarm", ALARM_LOG_START, (int)LOG_ENTRY_SIZE, 5, LOG_ENTRIES),
+                Tuple.Create("Maintenance", MAINT_LOG_START, 4, 4, LOG_ENTRIES),
+                Tuple.Create("Run", RUN_LOG_START, 4, 4, LOG_ENTRIES),
+                Tuple.Create("Settings", SETTINGS_LOG_START, 8, 8, SETTINGS_LOG_ENTRIES) };
+            bool read_all = true;
+            foreach (var log in logs)
+            {
+                for (int n = 0; n < log.Item5 && read_all; n++)
+                {
+                    ushort[] entry = ReadLogEntry(log.Item2, log.Item3, log.Item4, n, log.Item5);
+                    read_all = entry != null;
+                    if (read_all && entry[0] != 0xFFFF)
+                    {
+                        bool alarm = log.Item1 == "Alarm", settings = log.Item1 == "Settings";
+                        csv.AppendFormat("{0},{1},{2},\"{3}\",\"{4}\",{5},{6},{7},{8},{9}\r\n", log.Item1, n + 1, entry[0],
+                            get_event_type_text(entry[1]).Trim(), alarm ? get_ecode_text((short)entry[2]) : "",
+                            settings ? entry[2].ToString() : "", settings ? entry[3].ToString() : "",
+                            settings ? entry[4].ToString() : "", settings ? entry[5].ToString() : "",
+                            LogTime(entry, alarm ? 3 : settings ? 6 : 2));
+                    }
+                    logs_pb_value = (ushort)(100 * ++done / total);
+                    if (done % 10 == 0)
+                    {
+                        dumper.ReportProgress(0);
+                    }
+                }
+            }
+            if (read_all)
+            {
+                System.IO.File.WriteAllText("logs_dump_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".csv", csv.ToString());
+            }
+            g_dump_all_logs = false;
+            Hide_dump_button = false;
+            return read_all;
+        }
+
+        /// <summary>The Debug tab: live inputs, task timing and heap.</summary>
+        private bool PollDebug()
+        {
+            ushort[] timing = ReadRegs(TIMING_START, TIMING_COUNT);
+            ushort[] inputs = timing == null ? null : ReadRegs(INPUTS_START, INPUTS_COUNT);
+            if (inputs == null)
+            {
+                return false;
+            }
+            System.Text.StringBuilder ai = new System.Text.StringBuilder(), di = new System.Text.StringBuilder();
+            foreach (AI_DI_INPUT_ENUM input in Enum.GetValues(typeof(AI_DI_INPUT_ENUM)))
+            {
+                int i = (int)input;
+                // analog inputs from 7101, digital inputs from 7131
+                AI_DI_array[i] = inputs[i < 15 ? i : i - 15 + 30];
+                (i < 15 ? ai : di).AppendFormat("{0,-18} - {1}\n", input, AI_DI_array[i]);
+            }
+            t_ai = ai.ToString();
+            t_di = di.ToString();
+            t_timing = "Timing             - " + (timing[0] == 0xC0DE ? "Running" : "Stopped") + "\n"
+                + "Max Loop Time (us) - " + timing[2] + "\n"
+                + "Avg Loop Time (us) - " + timing[3] + "\n"
+                + "Free Heap  (bytes) - " + timing[4] + "\n"
+                + "Min Free Heap      - " + timing[5];
+            return true;
+        }
+
+        /// <summary>Debug 2 and ECU Debug: J1939 values, active alarms and warnings, the ECU's.</summary>
+        private bool PollEcu()
+        {
+            ushort[] ecu = ReadRegs(ECU_START, ECU_COUNT);
+            if (ecu == null)
+            {
+                return false;
+            }
+            t_j1939 = string.Join("\n", J1939_NAMES.Select((name, i) => name + " - " + ecu[i]));
+            oil_press_from_ecu = ecu[2];
+            fuel_press_from_ecu = ecu[4];
+            t_active_a = CodeList(ecu, 10);
+            t_active_w = CodeList(ecu, 20);
+            t_ECU_warnings = CodeList(ecu, 30);
+            t_ECU_alarms = CodeList(ecu, 40);
+            return true;
+        }
+
+        /// <summary>The ten codes from at, one line each with its text; "None" when all are 0.</summary>
+        private string CodeList(ushort[] block, int at)
+        {
+            string[] codes = block.Skip(at).Take(10).Where(c => c != 0).Select(c => get_ecode_text((short)c)).ToArray();
+            return codes.Length == 0 ? "None" : string.Join("\n", codes);
         }
 
         /// <summary>The Config tab's settings, each read back from the register it is written to.</summary>

@@ -40,9 +40,10 @@ namespace GENERATOR_APP
                 {
                     inputData[i] = row[i];
                 }
-                // The first 22 calls append rows in order. After that, rows are overwritten in
-                // place by rownum, which must be below the row count.
-                if (dg_snapshot.Rows.Count < 22)
+                // The first 22 calls append rows in order, before the grid's empty row for new
+                // entries, which Rows.Count includes. After that, rows are overwritten in place by
+                // rownum, which must be below the row count.
+                if (dg_snapshot.Rows.Count < 23)
                 {
                     dg_snapshot.Rows.Add(inputData);
                     dg_snapshot.Rows[dg_snapshot.Rows.Count - 1].HeaderCell.Value = rowName;
