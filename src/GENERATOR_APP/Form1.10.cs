@@ -75,6 +75,18 @@ namespace GENERATOR_APP
         private const ushort INPUTS_COUNT = 43;
         private const ushort ECU_START = 7400;      // J1939 7400..7407, active alarms 7410..7419, warnings 7420..7429, ECU warnings 7430..7439, ECU alarms 7440..7449 (codes, 0 = none)
         private const ushort ECU_COUNT = 50;
+        // Diagnostic Test exchange. Written: 1700 command (IO_write_command: 101 start, 102 pause,
+        // 103 continue, 105 stop, 106 yes / next, 107 no, 120-124 reboots), 1701 test level,
+        // 1702 pass level, 1703 answer (1 yes, 255 no), 1704 the test answered, and the masks of
+        // the tests to run at 1710/1711. Read from IO_STATUS_START: in test mode, test status
+        // (2 = paused), test number (99 = summary), state (1 running, 2 waiting for the user,
+        // 3 pass, 4 fail), data, the masks, status and two results for debug mode, alarm active.
+        private const ushort IO_COMMAND_REG = 1700, IO_LEVEL_REG = 1701, IO_ANSWER_REG = 1703, IO_MASK_REG = 1710;
+        private const ushort IO_STATUS_START = 1705;
+        private const ushort IO_STATUS_COUNT = 11;
+        private const int IO_MODE = 0, IO_STATUS = 1, IO_NUMBER = 2, IO_STATE = 3, IO_DATA = 4,
+            IO_STATUS_DEBUG = 7, IO_RESULTS_1 = 8, IO_RESULTS_2 = 9, IO_ALARM = 10;
+
         private static readonly string[] J1939_NAMES = { "Engine Speed    (rpm)", "Coolant Temp      (C)", "Oil Pressure    (psi)",
             "Battery       (0.1 V)", "Fuel Press (0.1 inH2O)", "Intake Air Temp   (C)", "Throttle          (%)", "ECU State" };
         #endregion
@@ -84,6 +96,10 @@ namespace GENERATOR_APP
 
         // AVR changes kept for the Log sub-tab, at most this many
         private const int AVR_HISTORY_STEPS = 22;
+
+        // the Diagnostic Test registers as last read: test mode, number and state follow the
+        // controller when it changes them, and otherwise keep what the form set
+        private int[] io_last = { -1, -1, -1 };
 
         // worker state: the port is open, the controller stopped answering
         private bool link_open = false;
@@ -115,6 +131,7 @@ namespace GENERATOR_APP
                     link_open = mb.Open(comm_port, baud_rate);
                     link_lost = false;
                     check_build_num = 0;
+                    io_last = new[] { -1, -1, -1 };
                     t_char_stat = mb.modbusStatus;
                 }
                 else if (!t_connection_state && link_open)
@@ -206,6 +223,39 @@ namespace GENERATOR_APP
                     ? "Read of register " + read_reg_num + " failed"
                     : string.Join("  ", values.Select((v, i) => (read_reg_num + i) + ": " + v));
                 read_command = 0;
+            }
+
+            // Diagnostic Test: a specific-tests run starts like the others, once its masks are staged
+            if (custom_test_flag && config_write_count == 0)
+            {
+                custom_test_flag = false;
+                IO_write_command = 101;
+            }
+            if (IO_write_command != 0)
+            {
+                ushort command = IO_write_command;
+                IO_write_command = 0;
+                if (command == 101)
+                {
+                    WriteRegs(IO_MASK_REG, IO_tests_to_run_1, IO_tests_to_run_2);
+                    WriteRegs(IO_LEVEL_REG, (ushort)t_IOtest_level, IOtestPasslvl);
+                    In_IO_test_mode = true;
+                }
+                else if (command == 105)
+                {
+                    In_IO_test_mode = false;
+                }
+                WriteRegs(IO_COMMAND_REG, command);
+            }
+            if (Set_in_IO_State != 0)
+            {
+                In_IO_test_mode = Set_in_IO_State == 1;
+                Set_in_IO_State = 0;
+            }
+            if (IOtest_confirm_result != 0)
+            {
+                WriteRegs(IO_ANSWER_REG, IOtest_confirm_result, IOtest_button_pressed_state);
+                IOtest_confirm_result = 0;
             }
 
             int count = config_write_count;
@@ -312,8 +362,59 @@ namespace GENERATOR_APP
                 case "Debug 2":
                 case "ECU Debug":
                     return PollEcu();
+                case "Diagnostic Test":
+                    return PollDiagnostic();
             }
             return true;
+        }
+
+        /// <summary>
+        /// The controller's side of a Diagnostic Test run, and what a test shows beside it: the
+        /// calibrations for test 12, the ECU's pressures for test 13.
+        /// </summary>
+        private bool PollDiagnostic()
+        {
+            ushort[] io = ReadRegs(IO_STATUS_START, IO_STATUS_COUNT);
+            if (io == null)
+            {
+                return false;
+            }
+            if (io[IO_MODE] != io_last[0])
+            {
+                io_last[0] = io[IO_MODE];
+                In_IO_test_mode = io[IO_MODE] != 0;
+            }
+            if (io[IO_NUMBER] != io_last[1])
+            {
+                io_last[1] = io[IO_NUMBER];
+                IOtestNum = io[IO_NUMBER];
+                once_upd_cal_io = IOtestNum == 12;
+                once_upd_cal_read_started_io = false;
+                once_upd_cal_data_ready_io = false;
+            }
+            if (io[IO_STATE] != io_last[2])
+            {
+                io_last[2] = io[IO_STATE];
+                IOstate = io[IO_STATE];
+            }
+            t_IOtest_status = io[IO_STATUS];
+            IO_data_reg = io[IO_DATA];
+            IOTestsStatus_debug = (short)io[IO_STATUS_DEBUG];
+            IOTestsRESULTS_debug1 = (short)io[IO_RESULTS_1];
+            IOTestsRESULTS_debug2 = (short)io[IO_RESULTS_2];
+            is_alarm_active = io[IO_ALARM] != 0;
+            t_test_status = !In_IO_test_mode ? "Not in Test" : t_IOtest_status == 2 ? "Paused" : "In Test";
+
+            if (IOtestNum == 12)
+            {
+                once_upd_cal_read_started_io = once_upd_cal_io;
+                if (!PollCalibration())
+                {
+                    return false;
+                }
+                once_upd_cal_data_ready_io = once_upd_cal_read_started_io;
+            }
+            return IOtestNum != 13 || PollEcu();
         }
 
         /// <summary>The page of five entries of each log, and the snapshot of the alarm clicked.</summary>

@@ -756,7 +756,7 @@ using System.ComponentModel;
 		ushort IOtestNum_prev = 0;
 		ushort IO_data_reg = 0;
 		ushort IOstate = 0;
-		ushort Last_Custom_Test = 99;
+		ushort Last_Custom_Test = 0xFFFF; // no specific-tests run yet; 99 would match the summary and reopen it
 		ushort Set_in_IO_State = 0;
 		ushort IOtest_button_pressed_state = 0;
 		bool custom_test_flag = false;

@@ -1201,7 +1201,7 @@ namespace GENERATOR_APP
                                     switch (IOstate)
                                     {
                                         case (2): // waiting for User response
-                                            if (IOtest_button_pressed_state != IOtestNum & IOtestNum != IOtestNum_prev)
+                                            if (IOtest_button_pressed_state != IOtestNum)
                                             {
                                                 b_IOtest_Yes.Visible = true;
                                                 b_IOtest_No.Visible = true;
@@ -1263,7 +1263,7 @@ namespace GENERATOR_APP
                                     switch (IOstate)
                                     {
                                         case (2): // waiting for User response
-                                            if (IOtest_button_pressed_state != IOtestNum & IOtestNum != IOtestNum_prev)
+                                            if (IOtest_button_pressed_state != IOtestNum)
                                             {
                                                 b_IOtest_Yes.Visible = true;
                                                 b_IOtest_No.Visible = true;
