@@ -364,8 +364,30 @@ namespace GENERATOR_APP
                     return PollEcu();
                 case "Diagnostic Test":
                     return PollDiagnostic();
+                case "Graph":
+                    PollGraph();
+                    break;
             }
             return true;
+        }
+
+        /// <summary>
+        /// The Graph tab: carries out the read requests the page submitted and hands it the
+        /// answers. A read the controller refuses or does not answer is handed on as failed.
+        /// </summary>
+        private void PollGraph()
+        {
+            Generac.Winforms.Controls.ReadRequest request;
+            bool answered = false;
+            while (graphPage.sentData.TryDequeue(out request))
+            {
+                graphPage.recievedData.Enqueue(new Generac.Winforms.Controls.ReadResponse { Request = request, Values = ReadRegs(request.Start, request.Count) });
+                answered = true;
+            }
+            if (answered)
+            {
+                graphPage.backgroundProcessing.DataReady = true;
+            }
         }
 
         /// <summary>
