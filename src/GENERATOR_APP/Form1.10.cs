@@ -240,6 +240,8 @@ namespace GENERATOR_APP
                     WriteRegs(IO_MASK_REG, IO_tests_to_run_1, IO_tests_to_run_2);
                     WriteRegs(IO_LEVEL_REG, (ushort)t_IOtest_level, IOtestPasslvl);
                     In_IO_test_mode = true;
+                    // from the start on, the test number and state are the controller's
+                    io_last[1] = io_last[2] = -1;
                 }
                 else if (command == 105)
                 {

@@ -54,7 +54,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
                     {
                         double min = sameAxis.Min(s => s.Points.Min(p => p.YValues[0]));
                         double max = sameAxis.Max(s => s.Points.Max(p => p.YValues[0]));
-                        double span = max > min ? max - min : 1;
+                        if (max <= min)
+                        {
+                            min -= 1;   // a flat line runs through the middle
+                            max += 1;
+                        }
+                        double span = max - min;
                         PointF[] line = new PointF[series.Points.Count];
                         for (int i = 0; i < line.Length; i++)
                             line[i] = new PointF(area.Left + area.Width * i / (float)(line.Length - 1),
