@@ -27,6 +27,23 @@ namespace GENERATOR_APP.Tests
         }
 
         [Fact]
+        public void The_program_starts_and_loads_the_embedded_graph_library()
+        {
+            // run as the start command does, from the program's own folder, where the graph
+            // library is only embedded
+            string dir = Path.GetFullPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "../../../../../src/bin/Debug/net48"));
+            Assert.False(File.Exists(Path.Combine(dir, "Generac.Winforms.Controls.dll")));
+            Process app = Process.Start(new ProcessStartInfo("mono", "GENERATOR_APP.exe")
+            {
+                WorkingDirectory = dir,
+                UseShellExecute = false,
+                RedirectStandardError = true,
+            });
+            Assert.False(app.WaitForExit(8000), app.HasExited ? app.StandardError.ReadToEnd() : "");
+            app.Kill();
+        }
+
+        [Fact]
         public void Every_tab_can_be_selected_without_error()
         {
             using (AppUnderTest app = new AppUnderTest())
