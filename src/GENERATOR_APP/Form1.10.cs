@@ -106,9 +106,9 @@ namespace GENERATOR_APP
         private bool link_lost = false;
 
         /// <summary>
-        /// The worker behind the dumper BackgroundWorker. It never touches a control: it fills the
-        /// fields that UpdateForm paints, carries out what the buttons ask for, and reports
-        /// progress once a cycle, until the form is gone.
+        /// The worker behind the dumper BackgroundWorker. It sets no control: it fills the fields
+        /// that UpdateForm paints, carries out what the buttons ask for, and reports progress once
+        /// a cycle, until the form is gone.
         /// </summary>
         private void BackgroundTask(object sender, DoWorkEventArgs e)
         {
@@ -212,8 +212,9 @@ namespace GENERATOR_APP
             }
             else if (write_command != 0)
             {
-                WriteRegs(COMMAND_REG, write_command);
+                ushort command = write_command;
                 write_command = 0;
+                WriteRegs(COMMAND_REG, command);
             }
 
             if (read_command == 1)

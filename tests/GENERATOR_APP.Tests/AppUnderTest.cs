@@ -125,6 +125,15 @@ namespace GENERATOR_APP.Tests
             Click("b_conn");
         }
 
+        /// <summary>Connects to the stand-in, waits for its status on the System tab, opens a tab.</summary>
+        public void OpenTab(ControllerStandIn controller, string tab)
+        {
+            Connect(controller.Port);
+            if (!WaitFor(() => Text("lstatus") == "6 - RUNNING WITH WARNING"))
+                throw new TimeoutException("the controller's status did not show");
+            SelectTab(tab);
+        }
+
         /// <summary>Waits until the condition, read on the UI thread, holds.</summary>
         public bool WaitFor(Func<bool> condition, int ms = 10000)
         {

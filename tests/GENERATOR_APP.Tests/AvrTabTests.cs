@@ -11,9 +11,7 @@ namespace GENERATOR_APP.Tests
     {
         private static void OpenAvr(ControllerStandIn controller, AppUnderTest app)
         {
-            app.Connect(controller.Port);
-            Assert.True(app.WaitFor(() => app.Text("lstatus") == "6 - RUNNING WITH WARNING"));
-            app.SelectTab("AVR");
+            app.OpenTab(controller, "AVR");
             Assert.True(app.WaitFor(() => app.Control<NumericUpDown>("nb_avr_p").Value == 5 && app.Control<NumericUpDown>("nb_max_avr_pwm").Value == 95));
         }
 

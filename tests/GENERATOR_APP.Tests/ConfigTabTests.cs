@@ -9,20 +9,13 @@ namespace GENERATOR_APP.Tests
     /// <summary>Config and Calibrate tabs: settings read back, Apply and Ignore.</summary>
     public class ConfigTabTests
     {
-        private static void OpenTab(ControllerStandIn controller, AppUnderTest app, string tab)
-        {
-            app.Connect(controller.Port);
-            Assert.True(app.WaitFor(() => app.Text("lstatus") == "6 - RUNNING WITH WARNING"));
-            app.SelectTab(tab);
-        }
-
         [Fact]
         public void Config_tab_shows_the_settings_and_Apply_writes_the_changed_group()
         {
             using (ControllerStandIn controller = new ControllerStandIn())
             using (AppUnderTest app = new AppUnderTest())
             {
-                OpenTab(controller, app, "Config");
+                app.OpenTab(controller, "Config");
                 Assert.True(app.WaitFor(() => app.Control<NumericUpDown>("nb_time_warmup").Value == 5 && app.Control<NumericUpDown>("nb_exer_hour").Value == 10));
                 Assert.Equal(1, app.Ui(() => app.Control<ComboBox>("cb_fuel_type").SelectedIndex));
                 Assert.Equal(3, app.Ui(() => app.Control<ComboBox>("cb_exer_day").SelectedIndex));
@@ -54,7 +47,7 @@ namespace GENERATOR_APP.Tests
             using (ControllerStandIn controller = new ControllerStandIn())
             using (AppUnderTest app = new AppUnderTest())
             {
-                OpenTab(controller, app, "Config");
+                app.OpenTab(controller, "Config");
                 Assert.True(app.WaitFor(() => app.Control<NumericUpDown>("nb_brightness").Value == 3));
                 controller.Stop();
                 app.Ui(() => app.Control<NumericUpDown>("nb_brightness").Value = 4);
@@ -70,7 +63,7 @@ namespace GENERATOR_APP.Tests
             using (ControllerStandIn controller = new ControllerStandIn())
             using (AppUnderTest app = new AppUnderTest())
             {
-                OpenTab(controller, app, "Config");
+                app.OpenTab(controller, "Config");
                 Assert.True(app.WaitFor(() => app.Ui(() => app.Control<ComboBox>("cb_model").SelectedIndex) == 7));
                 int model = app.Ui(() => app.Control<ComboBox>("cb_model").Items.IndexOf("50HZ_1P_10KVA"));
                 app.Ui(() => app.Control<ComboBox>("cb_model").SelectedIndex = model);
@@ -90,7 +83,7 @@ namespace GENERATOR_APP.Tests
             using (ControllerStandIn controller = new ControllerStandIn())
             using (AppUnderTest app = new AppUnderTest())
             {
-                OpenTab(controller, app, "Config");
+                app.OpenTab(controller, "Config");
                 app.Ui(() => app.Control<DateTimePicker>("rtc").Value = new DateTime(2027, 2, 3, 16, 45, 0));
                 Assert.True(controller.WaitForLine("write 16 = 27"));
                 Assert.Equal(new[] { 16 << 8 | 45 }, controller.Writes(14));
@@ -106,7 +99,7 @@ namespace GENERATOR_APP.Tests
             using (ControllerStandIn controller = new ControllerStandIn())
             using (AppUnderTest app = new AppUnderTest())
             {
-                OpenTab(controller, app, "Config");
+                app.OpenTab(controller, "Config");
                 app.Click("b_dev_test_mode");
                 Assert.True(controller.WaitForLine("write 1750 = " + 0xC0DE));
                 Assert.Equal(Enumerable.Repeat(65535, 5).ToArray(), Enumerable.Range(500, 5).Select(r => controller.Writes(r).Single()).ToArray());
@@ -122,7 +115,7 @@ namespace GENERATOR_APP.Tests
             using (ControllerStandIn controller = new ControllerStandIn())
             using (AppUnderTest app = new AppUnderTest())
             {
-                OpenTab(controller, app, "Calibrate");
+                app.OpenTab(controller, "Calibrate");
                 Assert.True(app.WaitFor(() => app.Control<NumericUpDown>("nb_gen_b_cal").Value == 1030));
                 Assert.Equal(1036, app.Ui(() => app.Control<NumericUpDown>("nb_util_v_c_cal").Value));
                 Assert.Equal("Gen Volt AN  - 1024   121  Vrms ", app.Text("l_gen_a_v"));

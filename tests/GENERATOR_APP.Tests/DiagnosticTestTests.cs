@@ -11,9 +11,7 @@ namespace GENERATOR_APP.Tests
     {
         private static void OpenTab(ControllerStandIn controller, AppUnderTest app)
         {
-            app.Connect(controller.Port);
-            Assert.True(app.WaitFor(() => app.Text("lstatus") == "6 - RUNNING WITH WARNING"));
-            app.SelectTab("Diagnostic Test");
+            app.OpenTab(controller, "Diagnostic Test");
             Assert.True(app.WaitFor(() => app.Visible("b_IO_test_full_init")));
         }
 

@@ -14,9 +14,7 @@ namespace GENERATOR_APP.Tests
             using (ControllerStandIn controller = new ControllerStandIn())
             using (AppUnderTest app = new AppUnderTest())
             {
-                app.Connect(controller.Port);
-                Assert.True(app.WaitFor(() => app.Text("lstatus") == "6 - RUNNING WITH WARNING"));
-                app.SelectTab("Graph");
+                app.OpenTab(controller, "Graph");
                 GraphPage page = app.Control<GraphPage>("graphPage");
                 Chart chart = app.Ui(() => page.Controls.OfType<Chart>().Single());
                 NumericUpDown[] boxes = app.Ui(() => page.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<NumericUpDown>().ToArray());

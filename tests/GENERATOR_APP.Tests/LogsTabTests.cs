@@ -9,13 +9,6 @@ namespace GENERATOR_APP.Tests
     /// <summary>The Logs tab and the Debug, Debug 2 and ECU Debug texts.</summary>
     public class LogsTabTests
     {
-        private static void OpenTab(ControllerStandIn controller, AppUnderTest app, string tab)
-        {
-            app.Connect(controller.Port);
-            Assert.True(app.WaitFor(() => app.Text("lstatus") == "6 - RUNNING WITH WARNING"));
-            app.SelectTab(tab);
-        }
-
         private static string[] Lines(AppUnderTest app, string listBox)
         {
             return app.Ui(() => app.Control<ListBox>(listBox).Items.Cast<object>().Select(o => o.ToString()).ToArray());
@@ -27,7 +20,7 @@ namespace GENERATOR_APP.Tests
             using (ControllerStandIn controller = new ControllerStandIn())
             using (AppUnderTest app = new AppUnderTest())
             {
-                OpenTab(controller, app, "Logs");
+                app.OpenTab(controller, "Logs");
                 Assert.True(app.WaitFor(() => Lines(app, "lb_alarm").Length == 7 && Lines(app, "lb_alarm")[2].Contains("Low Oil Pressure")));
                 string[] alarms = Lines(app, "lb_alarm");
                 Assert.StartsWith(" 1      12      1300 - Low Oil Pressure     1   - Low Oil Pressure", alarms[2]);
@@ -55,7 +48,7 @@ namespace GENERATOR_APP.Tests
             using (ControllerStandIn controller = new ControllerStandIn())
             using (AppUnderTest app = new AppUnderTest())
             {
-                OpenTab(controller, app, "Logs");
+                app.OpenTab(controller, "Logs");
                 Assert.True(app.WaitFor(() => Lines(app, "lb_alarm").Length == 7));
                 // the list is rebuilt on every refresh: choose the line and click in one go
                 app.Ui(() =>
@@ -80,7 +73,7 @@ namespace GENERATOR_APP.Tests
             using (ControllerStandIn controller = new ControllerStandIn())
             using (AppUnderTest app = new AppUnderTest())
             {
-                OpenTab(controller, app, "Logs");
+                app.OpenTab(controller, "Logs");
                 foreach (string old in Directory.GetFiles(".", "logs_dump_*.csv"))
                     File.Delete(old);
                 app.Click("b_log_dump");
@@ -104,7 +97,7 @@ namespace GENERATOR_APP.Tests
             using (ControllerStandIn controller = new ControllerStandIn())
             using (AppUnderTest app = new AppUnderTest())
             {
-                OpenTab(controller, app, "Debug");
+                app.OpenTab(controller, "Debug");
                 Assert.True(app.WaitFor(() => app.Text("tb_ai").StartsWith("AI_GEN_A_V         - 2410")));
                 Assert.Contains("DI_KEY_AUTO        - 1", app.Text("tb_di"));
                 Assert.Contains("Max Loop Time (us) - 850", app.Text("tb_timing"));
