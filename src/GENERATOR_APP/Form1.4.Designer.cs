@@ -415,7 +415,7 @@ namespace GENERATOR_APP {
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(7F, 15F);
             AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            ClientSize = new System.Drawing.Size(813, 728);
+            Size = new System.Drawing.Size(829, 767);
             Controls.Add(tab_tabs);
             Name = "Form1";
             Text = "Form1";
