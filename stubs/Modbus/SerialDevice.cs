@@ -1,6 +1,8 @@
 // REPLACEMENT (part of the Modbus_Poll_CS stand-in): a serial port opened as its device file.
 // Mono's SerialPort cannot open a pseudo-terminal, so this opens the file through libc and reads
 // with poll(), which gives a read timeout without a reader thread that could outlive Close().
+// Mono's garbage collector stops threads with signals, which end a poll() early (EINTR): the wait
+// goes on for the time that is left.
 // Made for the raw socat pty pair of this machine: it sets no baud rate or line settings.
 using System;
 using System.IO;
@@ -10,7 +12,7 @@ namespace Modbus_Poll_CS
 {
     public class SerialDevice
     {
-        private const int O_RDWR = 2, O_NOCTTY = 0x100, POLLIN = 1;
+        private const int O_RDWR = 2, O_NOCTTY = 0x100, POLLIN = 1, EINTR = 4;
 
         [StructLayout(LayoutKind.Sequential)]
         private struct PollFd { public int fd; public short events; public short revents; }
@@ -34,7 +36,11 @@ namespace Modbus_Poll_CS
         public int Read(byte[] buffer, int offset, int timeoutMs)
         {
             PollFd[] fds = { new PollFd { fd = fd, events = POLLIN } };
-            if (poll(fds, (UIntPtr)1, timeoutMs) <= 0)
+            DateTime deadline = DateTime.Now.AddMilliseconds(timeoutMs);
+            int ready;
+            while ((ready = poll(fds, (UIntPtr)1, timeoutMs)) < 0 && Marshal.GetLastWin32Error() == EINTR)
+                timeoutMs = timeoutMs < 0 ? -1 : Math.Max(0, (int)(deadline - DateTime.Now).TotalMilliseconds);
+            if (ready <= 0)
                 return 0;
             byte[] chunk = new byte[buffer.Length - offset];
             int n = (int)read(fd, chunk, (IntPtr)chunk.Length);

@@ -61,6 +61,8 @@ namespace GENERATOR_APP.Tests
                 Assert.Equal("THRTL CMD", app.Ui(() => grid.Rows[0].HeaderCell.Value));
                 Assert.Equal(new object[] { (short)30, (short)31, (short)32 }, app.Ui(() => Enumerable.Range(0, 3).Select(i => grid.Rows[0].Cells[i].Value).ToArray()));
                 Assert.Equal((short)240, app.Ui(() => grid.Rows[19].Cells[0].Value));
+                Assert.True(app.WaitFor(() => grid.Columns[0].Width >= grid.Columns[0].GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true)
+                    && grid.RowHeadersWidth >= TextRenderer.MeasureText("STARTER EN", grid.RowHeadersDefaultCellStyle.Font).Width));
                 app.Click("b_close_Snapshot");
                 Assert.True(app.WaitFor(() => !grid.Visible));
                 Assert.Empty(app.Errors);
@@ -76,9 +78,14 @@ namespace GENERATOR_APP.Tests
                 app.OpenTab(controller, "Logs");
                 foreach (string old in Directory.GetFiles(".", "logs_dump_*.csv"))
                     File.Delete(old);
+                // the garbage collector stops the worker with signals while it waits for answers,
+                // as it does now and then in any run: that is no timeout
+                bool dumping = true;
+                new System.Threading.Thread(() => { while (dumping) { GC.Collect(); System.Threading.Thread.Sleep(5); } }) { IsBackground = true }.Start();
                 app.Click("b_log_dump");
                 Assert.False(app.Visible("b_log_dump"));
                 Assert.True(app.WaitFor(() => Directory.GetFiles(".", "logs_dump_*.csv").Length == 1 && app.Visible("b_log_dump")));
+                dumping = false;
                 Assert.Equal(100, app.Get<ushort>("logs_pb_value"));
                 string file = Directory.GetFiles(".", "logs_dump_*.csv").Single();
                 string[] csv = File.ReadAllLines(file);

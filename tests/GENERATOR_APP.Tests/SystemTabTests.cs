@@ -91,6 +91,8 @@ namespace GENERATOR_APP.Tests
             using (AppUnderTest app = new AppUnderTest())
             {
                 app.Connect(controller.Port);
+                while (DateTime.Now.Second >= 55)   // the written minute is the one read here
+                    System.Threading.Thread.Sleep(100);
                 DateTime now = DateTime.Now;
                 app.Click("b_update_controller_time");
                 Assert.True(controller.WaitForLine("write 16 = " + (now.Year - 2000)));
