@@ -5,6 +5,7 @@
 # this terminal. Both helpers end when the program exits.
 set -euo pipefail
 cd "$(dirname "$0")"
+export FONTCONFIG_FILE="$PWD/fonts.conf"   # Consolas drawn as Inconsolata (README)
 port=${GENSET_PORT:-/dev/ttyUSB0}
 standin_port=$(mktemp -u /tmp/genset-controller.XXXXXX)
 dotnet build src -nologo -v q -nodeReuse:false -p:UseSharedCompilation=false
