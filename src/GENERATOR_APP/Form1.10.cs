@@ -821,6 +821,9 @@ namespace GENERATOR_APP
                     {
                         tb_avr_log.Rows.Add(log_setting_names[row]);
                     }
+                    // Mono applies the grid's AutoSizeRowsMode and AutoSizeColumnsMode only to
+                    // what the designer added, so the rows and the changed columns are sized here
+                    tb_avr_log.AutoResizeRows();
                 }
                 for (int col = 0; col < 10; col++)
                 {
@@ -836,6 +839,7 @@ namespace GENERATOR_APP
                         if ((string)tb_avr_log.Rows[row].Cells[col + 1].Value != value)
                         {
                             tb_avr_log.Rows[row].Cells[col + 1].Value = value;
+                            tb_avr_log.AutoResizeColumn(col + 1);
                         }
                     }
                 }

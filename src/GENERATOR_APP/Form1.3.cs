@@ -213,6 +213,9 @@ namespace GENERATOR_APP
                     AddRowSnapshotToDataGrid("VOLTAGE  ", snapshot_voltage, 19);
                     AddRowSnapshotToDataGrid("FREQUENCY", snapshot_frequency, 20);
                     AddRowSnapshotToDataGrid("CURRENT  ", snapshot_current, 21);
+                    // Mono sizes the columns and row headers to rows added later only when asked
+                    dg_snapshot.AutoResizeColumns();
+                    dg_snapshot.AutoResizeRowHeadersWidth(DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders);
 
                     snapshot_freq_counter = 0;
                 }

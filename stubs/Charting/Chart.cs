@@ -1,7 +1,8 @@
 // STAND-IN: replaces the Charting part of System.Windows.Forms.DataVisualization, whose Mono
 // build throws (Chart.BeginInit is not implemented, ChartArea.AxisX is null). It holds only the
 // types and members that GENERATOR_APP and the GraphPage stand-in use. The styling members only
-// keep their values; the chart draws each series as a line over its points.
+// keep their values; the chart draws each series as a line over its points, and draws anew when
+// the points change.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -22,12 +23,30 @@ namespace System.Windows.Forms.DataVisualization.Charting
     {
         public Collection<ChartArea> ChartAreas { get; } = new Collection<ChartArea>();
         public Collection<Legend> Legends { get; } = new Collection<Legend>();
-        public Collection<Series> Series { get; } = new Collection<Series>();
+        public Collection<Series> Series { get; }
         public ChartColorPalette Palette { get; set; }
 
         public Chart()
         {
             DoubleBuffered = true;
+            Series = new SeriesCollection(this);
+        }
+
+        /// <summary>The chart's series: a change to the points of one redraws the chart.</summary>
+        private class SeriesCollection : Collection<Series>
+        {
+            private readonly Chart chart;
+
+            public SeriesCollection(Chart chart)
+            {
+                this.chart = chart;
+            }
+
+            protected override void InsertItem(int index, Series item)
+            {
+                base.InsertItem(index, item);
+                item.Points.Changed = chart.Invalidate;
+            }
         }
 
         public void BeginInit() { }
@@ -151,6 +170,20 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class DataPointCollection : Collection<DataPoint>
     {
+        internal Action Changed;
+
+        protected override void InsertItem(int index, DataPoint item)
+        {
+            base.InsertItem(index, item);
+            Changed?.Invoke();
+        }
+
+        protected override void ClearItems()
+        {
+            base.ClearItems();
+            Changed?.Invoke();
+        }
+
         public DataPoint Add(params double[] y)
         {
             DataPoint point = new DataPoint { YValues = y };

@@ -41,6 +41,9 @@ namespace GENERATOR_APP.Tests
                 Assert.True(app.WaitFor(() => app.Ui(() => (string)app.Control<DataGridView>("tb_avr_log").Rows[0].Cells[1].Value) == "6"));
                 Assert.Equal("1", app.Ui(() => app.Control<DataGridView>("tb_avr_log").Columns[1].HeaderText));
                 Assert.Equal("P Gain", app.Ui(() => (string)app.Control<DataGridView>("tb_avr_log").Rows[0].Cells[0].Value));
+                // rows and the changed column are sized to their text, which Mono does only when asked
+                Assert.True(app.Ui(() => app.Control<DataGridView>("tb_avr_log").Rows[0].Height < 100
+                    && app.Control<DataGridView>("tb_avr_log").Columns[1].Width >= app.Control<DataGridView>("tb_avr_log").Columns[1].GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true)));
                 Assert.Equal(5, app.Get<short[]>("begining_avr_settings")[0]);
                 Assert.Empty(app.Errors);
             }
