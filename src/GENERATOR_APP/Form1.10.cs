@@ -833,14 +833,19 @@ namespace GENERATOR_APP
                     {
                         tb_avr_log.Columns[col + 1].HeaderText = header;
                     }
+                    bool changed = false;
                     for (int row = 0; row < NUM_AVR_SETTINGS; row++)
                     {
                         string value = step < steps ? tuning_full_history[row + 1][step] : "";
                         if ((string)tb_avr_log.Rows[row].Cells[col + 1].Value != value)
                         {
                             tb_avr_log.Rows[row].Cells[col + 1].Value = value;
-                            tb_avr_log.AutoResizeColumn(col + 1);
+                            changed = true;
                         }
+                    }
+                    if (changed)
+                    {
+                        tb_avr_log.AutoResizeColumn(col + 1);
                     }
                 }
             }
