@@ -32,7 +32,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
             Series = new SeriesCollection(this);
         }
 
-        /// <summary>The chart's series: a change to the points of one redraws the chart.</summary>
+        /// <summary>The chart's series: clearing them, or a change to the points of one, redraws the chart.</summary>
         private class SeriesCollection : Collection<Series>
         {
             private readonly Chart chart;
@@ -46,6 +46,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
             {
                 base.InsertItem(index, item);
                 item.Points.Changed = chart.Invalidate;
+            }
+
+            protected override void ClearItems()
+            {
+                base.ClearItems();
+                chart.Invalidate();
             }
         }
 

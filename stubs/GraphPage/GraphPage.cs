@@ -92,7 +92,6 @@ namespace Generac.Winforms.Controls
                         points.RemoveAt(0);
                 }
             }
-            chart.Invalidate();
         }
     }
 }
