@@ -695,7 +695,8 @@ namespace GENERATOR_APP
         /// </summary>
         private bool PollAvr()
         {
-            if (once_upd_avr)
+            // after Apply, the read-back waits until the staged writes are sent
+            if (once_upd_avr && config_write_count == 0)
             {
                 once_upd_avr_read_started = true;
             }

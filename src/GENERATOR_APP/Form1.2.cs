@@ -887,7 +887,7 @@ using System.ComponentModel;
 
 			// Selected tabs get a light gray fill with dim gray text. All others use the default
 			// background and foreground colors supplied by the event.
-			if (e.State == DrawItemState.Selected)
+			if ((e.State & DrawItemState.Selected) == DrawItemState.Selected)
 			{
 				// Draw a different background color, and don't paint a focus rectangle.
 				_textBrush = new SolidBrush(Color.DimGray);
@@ -907,7 +907,10 @@ using System.ComponentModel;
 			StringFormat _stringFlags = new StringFormat();
 			_stringFlags.Alignment = StringAlignment.Center;
 			_stringFlags.LineAlignment = StringAlignment.Center;
-			g.DrawString(_tabPage.Text, _tabFont, _textBrush, _tabBounds, new StringFormat(_stringFlags));
+			g.DrawString(_tabPage.Text, _tabFont, _textBrush, _tabBounds, _stringFlags);
+			_stringFlags.Dispose();
+			_tabFont.Dispose();
+			_textBrush.Dispose();
 		}
 
 		private void CheckForUpdates()
@@ -965,6 +968,7 @@ using System.ComponentModel;
 					// so test slots stay aligned with line order.
 					i++;
 				} while (IOtests.Peek() != -1); // end of file if -1 
+				IOtests.Close();
 				// The arrays are handed over only after the whole file has parsed, so a partial
 				// read never replaces earlier data.
 				IOTests_list.t_IOtest_names_array = t_IOtest_names_array;
@@ -999,13 +1003,13 @@ using System.ComponentModel;
 
 		private void WriteReg_Click(object sender, EventArgs e)
 		{
-			// The command flag is raised before the register number and value are stored. Nothing
-			// in this method clears it.
-			write_command = 1;
 			// NumericUpDown values are decimals and are cast to ushort here, so the controls'
 			// limits must stay within 0 to 65535.
 			write_reg_num = (ushort)nb_write_reg.Value;
 			write_reg_val = (ushort)nb_write_val.Value;
+			// The command flag is raised once the register number and value are stored. Nothing
+			// in this method clears it.
+			write_command = 1;
 		}
 
 		private void ReadReg_Button(object sender, EventArgs e)

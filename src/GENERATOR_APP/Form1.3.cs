@@ -2026,10 +2026,10 @@ namespace GENERATOR_APP
                                 test_out_0 = "";
                                 test_out_1 = "";
 
-                                // The summary lists tests 0 to 12. A test is included when its bit
+                                // The summary lists tests 0 to 13. A test is included when its bit
                                 // is set in either selection mask. For example, IO_tests_to_run_1
                                 // = 0b101 includes tests 0 and 2.
-                                for (ushort i = 0; i < 13; i++)
+                                for (ushort i = 0; i < 14; i++)
                                 {
 
                                     if ((((ushort)1 << i) & IO_tests_to_run_1) == (1 << i) | (((ushort)1 << i) & IO_tests_to_run_2) == (1 << i))

@@ -99,10 +99,10 @@ namespace GENERATOR_APP
             else if (value == 1301) return_val = return_val + "(W) Low Oil Pressure";
             else if (value >= 1400 && value <= 1403) return_val = return_val + "High Coolant Temperature";
             else if (value == 1404) return_val = return_val + "Low Coolant Temperature";
-            else if (value >= 1500 && value <= 1521) return_val = "RPM Sensor";
-            else if (value == 1522) return_val = "No Crank (Spitfire)";
-            else if (value == 1523) return_val = "No Crank (Diesel)";
-            else if ((value == 1531) || (value == 1532)) return_val = "Controller Fault";
+            else if (value >= 1500 && value <= 1521) return_val = return_val + "RPM Sensor";
+            else if (value == 1522) return_val = return_val + "No Crank (Spitfire)";
+            else if (value == 1523) return_val = return_val + "No Crank (Diesel)";
+            else if ((value == 1531) || (value == 1532)) return_val = return_val + "Controller Fault";
             else if (value >= 1600 && value <= 1603) return_val = return_val + "Underspeed";
             else if (value == 1800) return_val = return_val + "Overvoltage Slow";
             else if (value == 1801) return_val = return_val + "Overvoltage Fast";
@@ -115,7 +115,7 @@ namespace GENERATOR_APP
             else if (value == 2000) return_val = return_val + "Xfer Switch - Both Stuck Open";
             else if (value == 2001) return_val = return_val + "Xfer Switch - Both Stuck Close";
             else if (value == 2002) return_val = return_val + "Xfer Switch - Gen Open / Util Close";
-            else if (value == 2003) return_val = return_val + "Xfer Switch - Gen Open / Util Close";
+            else if (value == 2003) return_val = return_val + "Xfer Switch - Gen Close / Util Open";
             else if (value == 2060) return_val = return_val + "3-Wire Switch Position Error";
             else if (value == 2070) return_val = return_val + "Keypad Missing";
             else if (value == 2098) return_val = return_val + "Transfer Circuit Failed";
@@ -431,19 +431,18 @@ namespace GENERATOR_APP
         {
             if (b_conn.Text == "CONNECT")
             {
-                logo.Visible = false;
                 t_connection_state = false;
-                groupBox8.Visible = true;
-                groupBox3.Visible = true;
-                p_system_R.Visible = true;
-                p_system_L.Visible = true;
                 try
                 {
-                    // A missing port or baud selection throws here and is swallowed. By then the
-                    // panels are already shown and the logo hidden, while the caption still reads
-                    // CONNECT.
+                    // A missing port or baud selection throws here and is swallowed, before the
+                    // panels are shown and the logo hidden, so the screen stays as it was.
                     comm_port = cb_com_ports.SelectedItem.ToString();
                     baud_rate = Convert.ToInt32(cb_baud_rate.SelectedItem.ToString());
+                    logo.Visible = false;
+                    groupBox8.Visible = true;
+                    groupBox3.Visible = true;
+                    p_system_R.Visible = true;
+                    p_system_L.Visible = true;
                     b_conn.Text = "DISCONNECT";
                     t_connection_state = true;
                     cb_com_ports.Enabled = false;
@@ -879,11 +878,9 @@ namespace GENERATOR_APP
         private void dateTimePicker1_ValueChanged(object sender, EventArgs e)
         {
             UInt16 t_time = 0;
-            // Splits the picker value's default ToString text on ':', '/' and ' ', expecting seven
-            // fields in the order month, day, year, hour, minute, second, AM/PM. A culture whose
-            // date order differs, or one with a 24-hour clock and no AM/PM part, shifts these
-            // indexes and throws on parseTimeStr[6].
-            string[] parseTimeStr = rtc.Value.ToString().Split(new Char[] { ':', '/', ' ' });
+            // Splits the picker value's US text on ':', '/' and ' ' into seven fields in the order
+            // month, day, year, hour, minute, second, AM/PM, whatever the machine's culture.
+            string[] parseTimeStr = rtc.Value.ToString("M/d/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture).Split(new Char[] { ':', '/', ' ' });
 
             if (parseTimeStr[6] == "PM") t_time = 12;
             else t_time = 00;

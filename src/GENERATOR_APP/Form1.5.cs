@@ -140,11 +140,11 @@ namespace GENERATOR_APP
 
             b_avr_apply.Visible = false;
             b_avr_ignore.Visible = false;
-            // Marks the configuration for a fresh read-back. The ready and started flags are
+            // Marks the AVR settings for a fresh read-back. The ready and started flags are
             // cleared so stale data is not shown as the result.
-            once_upd_cfg = true;
-            once_upd_cfg_data_ready = false;
-            once_upd_cfg_read_started = false;
+            once_upd_avr = true;
+            once_upd_avr_data_ready = false;
+            once_upd_avr_read_started = false;
         }
         private void b_avr_ignore_Click(object sender, EventArgs e)
         {

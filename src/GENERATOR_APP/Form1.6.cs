@@ -126,6 +126,7 @@ namespace GENERATOR_APP
                         catch
                         {
                             MessageBox.Show("Update failed, try again later");
+                            return;
                         }
                         
                         System.IO.StreamWriter file_replace = new System.IO.StreamWriter(update_genapp_bat_filename);
@@ -530,7 +531,7 @@ namespace GENERATOR_APP
 
          private void b_AI_OVERRIDE_APPLY_Click(object sender, EventArgs e)
          {
-             config_write_count = 15;
+             config_write_count = 18;
 
              config_write_reg[0] = 7207;
              config_write_val[0] = (UInt16)nb_AI_UTIL_A_V.Value;
@@ -652,7 +653,7 @@ namespace GENERATOR_APP
 
          private void b_AI1_OVERRIDE_APPLY_Click(object sender, EventArgs e)
          {
-             config_write_count = 11;
+             config_write_count = 12;
 
              config_write_reg[0] = 7201;
              config_write_val[0] = (UInt16)nb_AI_GEN_A_V.Value;
@@ -741,7 +742,7 @@ namespace GENERATOR_APP
 
          private void b_DI1_OVERRIDE_APPLY_Click(object sender, EventArgs e)
          {
-             config_write_count = 11;
+             config_write_count = 12;
              config_write_reg[0] = 7231;    config_write_val[0] = (UInt16)nb_DI_KEY_MANUAL.Value;
              config_write_reg[1] = 7331;
              if (cb_DI_KEY_MANUAL.Checked) { config_write_val[1] = 1; }
@@ -778,7 +779,7 @@ namespace GENERATOR_APP
 
          private void b_DI2_OVERRIDE_APPLY_Click(object sender, EventArgs e)
          {
-             config_write_count = 13;
+             config_write_count = 14;
 
              config_write_reg[0] = 7237;    config_write_val[0] = (UInt16)nb_DI_GOT_T1.Value;
              config_write_reg[1] = 7337;

@@ -32,18 +32,25 @@ namespace GENERATOR_APP
             Application.Run(new Form1(args));
         }
 
+        static Assembly controls_library;
+
         /// <summary>
-        /// Every failed lookup gets the same embedded library back, whatever name was asked for.
+        /// A failed lookup of the controls library gets the embedded library back, loaded once;
+        /// any other name is left to the runtime.
         /// </summary>
         static Assembly CurrentDomain_AssemblyResolve(object sender, ResolveEventArgs args)
         {
+            if (new AssemblyName(args.Name).Name != "Generac.Winforms.Controls")
+                return null;
+            if (controls_library != null)
+                return controls_library;
             using (Stream streamX = Assembly.GetExecutingAssembly().GetManifestResourceStream("GENERATOR_APP.Generac.Winforms.Controls.dll"))
             {
                 // A single Read call is trusted to fill the whole buffer with the resource's
                 // bytes.
                 byte[] arrAssemblyData = new byte[streamX.Length];
                 streamX.Read(arrAssemblyData, 0, arrAssemblyData.Length);
-                return Assembly.Load(arrAssemblyData);
+                return controls_library = Assembly.Load(arrAssemblyData);
             }
         }
     }

@@ -30,12 +30,15 @@ namespace GENERATOR_APP.Tests
                 Assert.False(app.Visible("b_avr_apply"));
 
                 app.Ui(() => app.Control<NumericUpDown>("nb_avr_p").Value = 6);
-                app.Click("b_avr_apply");
+                // Apply asks for the settings to be read back
+                Assert.True(app.Ui(() => { app.Click("b_avr_apply"); return app.Get<bool>("once_upd_avr"); }));
                 Assert.True(controller.WaitForLine("write 6049 = 10"));
                 Assert.Equal(22, controller.Lines.Count(l => l.StartsWith("write 60")));
                 Assert.Equal(new[] { 6 }, controller.Writes(6050));
                 Assert.Equal(new[] { 300 }, controller.Writes(6040));
                 Assert.True(app.WaitFor(() => app.Text("l_avr_upd_status") == "Write successful (22 registers)"));
+                Assert.True(app.WaitFor(() => !app.Get<bool>("once_upd_avr")));
+                Assert.Equal(6, app.Ui(() => app.Control<NumericUpDown>("nb_avr_p").Value));
 
                 // the change is a step of tuning history, shown on the Log sub-tab
                 Assert.True(app.WaitFor(() => app.Ui(() => (string)app.Control<DataGridView>("tb_avr_log").Rows[0].Cells[1].Value) == "6"));

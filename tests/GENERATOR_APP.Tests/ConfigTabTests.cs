@@ -89,6 +89,18 @@ namespace GENERATOR_APP.Tests
                 Assert.Equal(new[] { 16 << 8 | 45 }, controller.Writes(14));
                 Assert.Equal(new[] { 2 << 8 | 3 }, controller.Writes(15));
                 Assert.True(app.WaitFor(() => app.Text("l_date_time2") == "Date      : 02/03/2027 16:45"));
+
+                // the same on a machine with a 24-hour, day-first date format
+                app.Ui(() =>
+                {
+                    System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                    System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                    try { app.Control<DateTimePicker>("rtc").Value = new DateTime(2027, 11, 23, 9, 5, 0); }
+                    finally { System.Threading.Thread.CurrentThread.CurrentCulture = culture; }
+                });
+                Assert.True(app.WaitFor(() => controller.Writes(16).Length == 2));
+                Assert.Equal(9 << 8 | 5, controller.Writes(14).Last());
+                Assert.Equal(11 << 8 | 23, controller.Writes(15).Last());
                 Assert.Empty(app.Errors);
             }
         }

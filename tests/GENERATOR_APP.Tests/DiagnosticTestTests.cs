@@ -106,16 +106,22 @@ namespace GENERATOR_APP.Tests
                 Assert.True(controller.WaitForLine("write 1703 = 1"));
                 Assert.Equal(new[] { 2 }, controller.Writes(1704));
                 Assert.False(app.Visible("b_IOtest_Yes"));
+                Step(controller, 3, 2);
+                Assert.True(app.WaitFor(() => app.Text("l_IOtestName") == "Cold Smart Start Check" && app.Visible("b_IOtest_Yes") && app.Visible("b_IOtest_No")));
 
                 // the LED test answers with a command; the keypad test shows each key
                 Step(controller, 10, 2);
-                Assert.True(app.WaitFor(() => app.Visible("b_IOtest_No")));
+                Assert.True(app.WaitFor(() => app.Text("l_IOtestName") == "LED Check" && app.Visible("b_IOtest_No")));
                 app.Click("b_IOtest_No");
                 Assert.True(controller.WaitForLine("write 1700 = 107"));
                 Step(controller, 9, 2, 0b01110001);
                 Assert.True(app.WaitFor(() => app.Visible("l_IOTest_button1_label") && app.Text("l_IOTest_button3_label_pass_fail") == "Failed"));
                 Assert.Equal(new[] { "Passed", "Waiting", "Failed", "Passed" },
                     new[] { 1, 2, 3, 4 }.Select(k => app.Text("l_IOTest_button" + k + "_label_pass_fail")).ToArray());
+
+                // the full test's summary lists the running test too
+                Step(controller, 99, 0);
+                Assert.True(app.WaitFor(() => app.Visible("IOTest_summary_panel") && app.Text("l_IOTest_summary_names").Contains("Running Test")));
                 Assert.Empty(app.Errors);
             }
         }

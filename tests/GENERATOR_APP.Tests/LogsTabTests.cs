@@ -61,6 +61,9 @@ namespace GENERATOR_APP.Tests
                 Assert.Equal("THRTL CMD", app.Ui(() => grid.Rows[0].HeaderCell.Value));
                 Assert.Equal(new object[] { (short)30, (short)31, (short)32 }, app.Ui(() => Enumerable.Range(0, 3).Select(i => grid.Rows[0].Cells[i].Value).ToArray()));
                 Assert.Equal((short)240, app.Ui(() => grid.Rows[19].Cells[0].Value));
+                // the values stand out from the white and the silver rows
+                Assert.All(new[] { 0, 1 }, row => Assert.True(app.Ui(() => System.Math.Abs(grid.Rows[row].Cells[1].InheritedStyle.ForeColor.GetBrightness()
+                    - grid.Rows[row].Cells[1].InheritedStyle.BackColor.GetBrightness()) > 0.5f)));
                 Assert.True(app.WaitFor(() => grid.Columns[0].Width >= grid.Columns[0].GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true)
                     && grid.RowHeadersWidth >= TextRenderer.MeasureText("STARTER EN", grid.RowHeadersDefaultCellStyle.Font).Width));
                 app.Click("b_close_Snapshot");

@@ -1,5 +1,7 @@
+using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -41,6 +43,18 @@ namespace GENERATOR_APP.Tests
             });
             Assert.False(app.WaitForExit(8000), app.HasExited ? app.StandardError.ReadToEnd() : "");
             app.Kill();
+        }
+
+        [Fact]
+        public void The_resolver_serves_the_graph_library_once_and_no_other_name()
+        {
+            MethodInfo resolve = typeof(Form1).Assembly.GetType("GENERATOR_APP.Program")
+                .GetMethod("CurrentDomain_AssemblyResolve", BindingFlags.NonPublic | BindingFlags.Static);
+            Func<string, Assembly> ask = name => (Assembly)resolve.Invoke(null, new object[] { null, new ResolveEventArgs(name) });
+            Assert.Null(ask("GENERATOR_APP.resources, Version=1.0.0.0, Culture=de-DE, PublicKeyToken=null"));
+            Assembly first = ask("Generac.Winforms.Controls, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null");
+            Assert.Equal("Generac.Winforms.Controls", first.GetName().Name);
+            Assert.Same(first, ask("Generac.Winforms.Controls, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null"));
         }
 
         [Fact]

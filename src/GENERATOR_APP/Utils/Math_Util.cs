@@ -261,9 +261,7 @@ namespace GENERATOR_APP.Utils
 		/// <returns>A new <see cref="SettingBoundValue{T}"/> object deep copied from this one.</returns>
 		public SettingBoundValue<T> DeepCopy()
 		{
-			// The copy does not carry the current Value; it starts at default(T) like a fresh
-			// instance.
-			return new SettingBoundValue<T>(_LowerBound, _UpperBound, _Default, includeLowerBound, includeUpperBound, ThrowErrorWhenInvalid);
+			return new SettingBoundValue<T>(_LowerBound, _UpperBound, _Default, includeLowerBound, includeUpperBound, ThrowErrorWhenInvalid) { _Value = _Value };
 		}
 	}
 }
