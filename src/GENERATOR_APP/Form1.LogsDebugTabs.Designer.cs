@@ -1149,7 +1149,7 @@ namespace GENERATOR_APP
             rtc.Size = new System.Drawing.Size(159, 23);
             rtc.TabIndex = 45;
             rtc.TabStop = false;
-            rtc.ValueChanged += new EventHandler(dateTimePicker1_ValueChanged);
+            rtc.ValueChanged += new EventHandler(rtc_ValueChanged);
             //
             // groupBox14
             //

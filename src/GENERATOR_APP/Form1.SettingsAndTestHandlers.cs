@@ -525,19 +525,19 @@ namespace GENERATOR_APP
 
         private void b_model_apply_Click(object sender, EventArgs e)
         {
-            string condition_x = "";
+            string selected_model = "";
             config_write_count = 1;
             config_write_reg[0] = 25;
             config_write_val[0] = (ushort)cb_model.SelectedIndex;
             // SelectedItem is null when nothing is selected, and ToString on it would then throw.
-            condition_x = cb_model.SelectedItem.ToString();
-            if (t_model_id_prev != condition_x)
+            selected_model = cb_model.SelectedItem.ToString();
+            if (t_model_id_prev != selected_model)
             {
                 // Limits are reset only when the selected model name differs from the last applied
                 // one. Re-applying the same model keeps any values the user has tuned.
-                adjust_volt_limits(condition_x);
+                adjust_volt_limits(selected_model);
             }
-            t_model_id_prev = condition_x;
+            t_model_id_prev = selected_model;
 
             t_config_upd_status = "Write in progress...";
             b_model_apply.Visible = false;
@@ -682,9 +682,7 @@ namespace GENERATOR_APP
             }
             // The relative path resolves against the current working directory, not the
             // executable's folder.
-            Process Yprocess = Process.Start(@"..\SerialDownloader\EvoSerialLoaderOutputs\EvolutionLoader.exe");
-            int YprocessID = Yprocess.Id;
-            Process yh = System.Diagnostics.Process.GetProcessById(YprocessID);
+            Process loader = Process.Start(@"..\SerialDownloader\EvoSerialLoaderOutputs\EvolutionLoader.exe");
             // The serial link is closed while the loader runs, which lets the loader use the port.
             // It is restored afterwards only if it was open here.
             if (b_conn.Text == "DISCONNECT")
@@ -697,7 +695,7 @@ namespace GENERATOR_APP
             }
             this.Visible = false;
             // Blocks the UI thread until the loader exits. The form stays hidden during that time.
-            yh.WaitForExit();
+            loader.WaitForExit();
             this.Visible = true;
 
 

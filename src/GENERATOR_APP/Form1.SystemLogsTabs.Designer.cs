@@ -826,7 +826,7 @@ namespace GENERATOR_APP
             this.b_conn.Text = "CONNECT";
             this.b_conn.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.b_conn.UseVisualStyleBackColor = true;
-            this.b_conn.Click += new System.EventHandler(this.b_regi_Click);
+            this.b_conn.Click += new System.EventHandler(this.b_conn_Click);
             
             this.Activate.Appearance = System.Windows.Forms.Appearance.Button;
             this.Activate.AutoSize = true;

@@ -14,7 +14,7 @@ namespace GENERATOR_APP
             flp_select_tests.Controls.Clear();
 
             // The count of 13 must not exceed the length of t_IOtest_names_array.
-            for (short i = 0; i < 13; ++i)
+            for (short i = 0; i < NUM_OF_IOTESTS; ++i)
             {
                 CheckBox test_check_box = new CheckBox();
                 test_check_box.Appearance = Appearance.Button;
@@ -427,7 +427,7 @@ namespace GENERATOR_APP
         /// A single button toggles the connection, and its caption is the state. Changing the
         /// "CONNECT" caption text changes the behaviour.
         /// </summary>
-        private void b_regi_Click(object sender, EventArgs e)
+        private void b_conn_Click(object sender, EventArgs e)
         {
             if (b_conn.Text == "CONNECT")
             {
@@ -578,8 +578,7 @@ namespace GENERATOR_APP
         private string DecodeStringFromAscii(string str_in)
         {
 
-            char[] c = new char[500];
-            c = str_in.ToCharArray();
+            char[] c = str_in.ToCharArray();
 
             char[] ret = new char[500];
 
@@ -875,7 +874,7 @@ namespace GENERATOR_APP
             b_exer_ignore.Visible = false;
         }
 
-        private void dateTimePicker1_ValueChanged(object sender, EventArgs e)
+        private void rtc_ValueChanged(object sender, EventArgs e)
         {
             UInt16 t_time = 0;
             // Splits the picker value's US text on ':', '/' and ' ' into seven fields in the order

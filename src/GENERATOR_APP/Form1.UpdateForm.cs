@@ -1872,7 +1872,7 @@ namespace GENERATOR_APP
                                             float t;
                                             // The ECU fuel pressure is in tenths, so 75 displays
                                             // as 7.5 in.H2O.
-                                            t = (float)fuel_press_from_ecu / 10.0f;
+                                            t = fuel_press_from_ecu / 10.0f;
                                             running_tests_temp_results = t.ToString() + " (in.H2O)" + "\n" + oil_press_from_ecu.ToString() + " psi" + "\n" + t_gene_volt + " V" + "\n" +
                                                                          t_gene_freq + " Hz" + "\n" + t_gene_curr + " A";
 
@@ -2032,7 +2032,7 @@ namespace GENERATOR_APP
                                 for (ushort i = 0; i < 14; i++)
                                 {
 
-                                    if ((((ushort)1 << i) & IO_tests_to_run_1) == (1 << i) | (((ushort)1 << i) & IO_tests_to_run_2) == (1 << i))
+                                    if (((1 << i) & IO_tests_to_run_1) == (1 << i) | ((1 << i) & IO_tests_to_run_2) == (1 << i))
                                     {
                                         t_in = "";
                                         // A null reading means that test never stored a pass or

@@ -222,7 +222,7 @@ namespace GENERATOR_APP
                     }
                 }
                 System.IO.StreamWriter sw = new System.IO.StreamWriter(savepath);
-                string test = " ,";
+                string beginning_values_line = " ,";
                 for (short i = 0; i < 11; i++)
                 {
                     string Log_string = "";
@@ -232,9 +232,9 @@ namespace GENERATOR_APP
                             Log_string = Log_string + tuning_log[i, y] + ","; 
                         } sw.WriteLine(Log_string);
                         
-                        for (short x = 0; x < 22; x++)
-                        { test = test + begining_avr_settings[x].ToString() + ","; }
-                        test += " Beginning of Day Values"; sw.WriteLine(test);
+                        for (short x = 0; x < NUM_AVR_SETTINGS; x++)
+                        { beginning_values_line = beginning_values_line + begining_avr_settings[x].ToString() + ","; }
+                        beginning_values_line += " Beginning of Day Values"; sw.WriteLine(beginning_values_line);
                     }
                     else 
                     {
@@ -254,11 +254,11 @@ namespace GENERATOR_APP
                         else { f_print = false; }
                     }
                 }
-                string test1 = " ,";
-                for (short x = 0; x < 22; x++)
-                { test1 = test1 + avr_settings[x, 1].ToString()  + ","; }
-                test1 += " Current Values";
-                sw.WriteLine(test1);
+                string current_values_line = " ,";
+                for (short x = 0; x < NUM_AVR_SETTINGS; x++)
+                { current_values_line = current_values_line + avr_settings[x, 1].ToString()  + ","; }
+                current_values_line += " Current Values";
+                sw.WriteLine(current_values_line);
                 sw.Close();
             }
             catch { Console.WriteLine("TEST STRING"); }
@@ -273,7 +273,7 @@ namespace GENERATOR_APP
 
         private void b_next_ten_steps_avr_Click(object sender, EventArgs e)
         {
-            if (AVR_Index_Offset + 10 < 22) { AVR_Index_Offset++; }
+            if (AVR_Index_Offset + 10 < AVR_HISTORY_STEPS) { AVR_Index_Offset++; }
         }
 
         //####################################################################
@@ -385,7 +385,7 @@ namespace GENERATOR_APP
                 //on/off value for count and variable shifting
                 UInt16 one_zero = 0;
 
-                CheckBox temp_checkbox = new CheckBox();
+                CheckBox temp_checkbox;
 
                 if(flp_select_tests.Controls[i].GetType() == typeof(CheckBox))
                 {
@@ -414,7 +414,7 @@ namespace GENERATOR_APP
         public void b_write_reg_graph_Click()
         {
             write_command = 1;                          // signal the worker thread to update the work
-            write_reg_num = (UInt16)7080;
+            write_reg_num = 7080;
             write_reg_val = (UInt16)nb_write_val.Value;   // it is possible for the user to change these values while the worker thread is working
         }
 

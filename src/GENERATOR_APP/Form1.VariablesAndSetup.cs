@@ -237,10 +237,10 @@ using System.ComponentModel;
 		// avr settings (thread safe 22x2) 
 		//[,0] - value (gets placed  by thread)
 		//[,1] - original value
-		short[,] avr_settings = new short[22, 2];
+		short[,] avr_settings = new short[NUM_AVR_SETTINGS, 2];
 
 		// useful for detecting changes in avr settings
-		short[] begining_avr_settings = new short[22];
+		short[] begining_avr_settings = new short[NUM_AVR_SETTINGS];
 
 		// avr tuning log (thread safe 11x23)
 		//[10,0] holds current worst case value
@@ -606,8 +606,8 @@ using System.ComponentModel;
 		/// <summary>
 		/// Register numbers and values are paired by index, up to 300 entries.
 		/// </summary>
-		ushort[] config_param_reg_num = new ushort[300];
-		ushort[] config_param_reg_val = new ushort[300];
+		ushort[] config_param_reg_num = new ushort[CONFIG_REG_COUNT];
+		ushort[] config_param_reg_val = new ushort[CONFIG_REG_COUNT];
 		ushort config_reg_index = 0;
 		ushort config_reg_index_max = 0;
 		string config_reg_name = "";
@@ -616,73 +616,73 @@ using System.ComponentModel;
 		#region SNAPSHOTS
 
 		// store diagnostic record (thread safe 500X1)
-		ushort[] diag_record = new ushort[500];
+		ushort[] diag_record = new ushort[DIAG_RECORD_SIZE];
 
 		// throttle command (thread safe 20X1)
-		short[] throttle_command = new short[20];
+		short[] throttle_command = new short[FAULT_SNAPSHOT_COUNT];
 
 		// throttle closed offset (thread safe 20X1)
-		short[] throttle_closed_offset = new short[20];
+		short[] throttle_closed_offset = new short[FAULT_SNAPSHOT_COUNT];
 
 		// mixer command (thread safe 20X1)
-		short[] mixer_command = new short[20];
+		short[] mixer_command = new short[FAULT_SNAPSHOT_COUNT];
 
 		// mixer closed offset (thread safe 20X1)
-		short[] mixer_closed_offset = new short[20];
+		short[] mixer_closed_offset = new short[FAULT_SNAPSHOT_COUNT];
 
 		// manifold pressure (thread safe 20X1)
-		short[] manifold_pressure = new short[20];
+		short[] manifold_pressure = new short[FAULT_SNAPSHOT_COUNT];
 
 		// transient state (thread safe 20X1)
-		short[] transient_state = new short[20];
+		short[] transient_state = new short[FAULT_SNAPSHOT_COUNT];
 
 		// starter engagement prediction (thread safe 20X1)
-		short[] starter_engagement_pred = new short[20];
+		short[] starter_engagement_pred = new short[FAULT_SNAPSHOT_COUNT];
 
 		// short term fuel trim (thread safe 20X1)
-		short[] short_term_fuel_trim = new short[20];
+		short[] short_term_fuel_trim = new short[FAULT_SNAPSHOT_COUNT];
 
 		// long term fuel trim (thread safe 20X1)
-		short[] long_term_fuel_trim = new short[20];
+		short[] long_term_fuel_trim = new short[FAULT_SNAPSHOT_COUNT];
 
 		// ignition timing control (thread safe 20X1)
-		short[] ignition_timing_cmd = new short[20];
+		short[] ignition_timing_cmd = new short[FAULT_SNAPSHOT_COUNT];
 
 		// battery voltage (thread safe 20X1)
-		short[] battery_voltage = new short[20];
+		short[] battery_voltage = new short[FAULT_SNAPSHOT_COUNT];
 
 		// driver power voltage (thread safe 20X1)
-		short[] driver_power_voltage = new short[20];
+		short[] driver_power_voltage = new short[FAULT_SNAPSHOT_COUNT];
 
 		// intake air temperature (thread safe 20X1)
-		short[] intake_air_temp = new short[20];
+		short[] intake_air_temp = new short[FAULT_SNAPSHOT_COUNT];
 
 		// main power relay cmd (thread safe 20X1)
-		short[] main_power_relay_cmd = new short[20];
+		short[] main_power_relay_cmd = new short[FAULT_SNAPSHOT_COUNT];
 
 		// secondary fuel sov cmd (thread safe 20X1)
-		short[] secondary_fuel_sov_cmd = new short[20];
+		short[] secondary_fuel_sov_cmd = new short[FAULT_SNAPSHOT_COUNT];
 
 		// cylinder head temperature (thread safe 20X1)
-		short[] cylinder_head_temp = new short[20];
+		short[] cylinder_head_temp = new short[FAULT_SNAPSHOT_COUNT];
 
 		// steady state condition (thread safe 20X1)
-		short[] steady_state_condition = new short[20];
+		short[] steady_state_condition = new short[FAULT_SNAPSHOT_COUNT];
 
 		// heated O2 sensor mVolts (thread safe 20X1)
-		short[] heated_O2_sensor_mV = new short[20];
+		short[] heated_O2_sensor_mV = new short[FAULT_SNAPSHOT_COUNT];
 
 		// engine_state (thread safe 20X1)
-		short[] engine_state = new short[20];
+		short[] engine_state = new short[FAULT_SNAPSHOT_COUNT];
 
 		// line voltage (avr)
-		short[] snapshot_voltage = new short[20];
+		short[] snapshot_voltage = new short[FAULT_SNAPSHOT_COUNT];
 
 		// line frequency (avr)
-		short[] snapshot_frequency = new short[20];
+		short[] snapshot_frequency = new short[FAULT_SNAPSHOT_COUNT];
 
 		// line current (avr)
-		short[] snapshot_current = new short[20];
+		short[] snapshot_current = new short[FAULT_SNAPSHOT_COUNT];
 		#endregion
 
 		#region DUMP LOGS TO TITAN
@@ -901,7 +901,7 @@ using System.ComponentModel;
 			}
 
 			// Use our own font. Because we CAN.
-			Font _tabFont = new Font("Consolas", (float)10, FontStyle.Regular, GraphicsUnit.Point);
+			Font _tabFont = new Font("Consolas", 10, FontStyle.Regular, GraphicsUnit.Point);
 
 			// Draw string. Center the text.
 			StringFormat _stringFlags = new StringFormat();

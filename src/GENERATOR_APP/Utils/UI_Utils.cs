@@ -132,7 +132,7 @@ namespace GENERATOR_APP.Utils
 				if (converter.IsValid(text))
 				{
 					var val = (T)converter.ConvertFromString(text);
-					return (true, (T)val);
+					return (true, val);
 				}	
 				
 				// The warning is shown only when IsValid is false; a thrown exception returns
