@@ -876,13 +876,13 @@ namespace GENERATOR_APP
 
         private void rtc_ValueChanged(object sender, EventArgs e)
         {
-            UInt16 t_time = 0;
+            UInt16 pm_offset = 0;
             // Splits the picker value's US text on ':', '/' and ' ' into seven fields in the order
             // month, day, year, hour, minute, second, AM/PM, whatever the machine's culture.
             string[] parseTimeStr = rtc.Value.ToString("M/d/yyyy h:mm:ss tt", System.Globalization.CultureInfo.InvariantCulture).Split(new Char[] { ':', '/', ' ' });
 
-            if (parseTimeStr[6] == "PM") t_time = 12;
-            else t_time = 00;
+            if (parseTimeStr[6] == "PM") pm_offset = 12;
+            else pm_offset = 00;
 
             // Converts the 12-hour field to 0..23: 12 becomes 0 first, then 12 is added for PM, so
             // 12 AM gives 0 and 12 PM gives 12.
@@ -896,7 +896,7 @@ namespace GENERATOR_APP
             config_write_reg[0] = 14;
             // The hour goes in the high byte and the minute in the low byte. For example, 3:07 PM
             // gives (15 << 8) + 7 = 3847.
-            config_write_val[0] = (UInt16)(((t_hour + t_time) << 8) + Convert.ToUInt16(parseTimeStr[4]));
+            config_write_val[0] = (UInt16)(((t_hour + pm_offset) << 8) + Convert.ToUInt16(parseTimeStr[4]));
 
 
             config_write_reg[1] = 15;

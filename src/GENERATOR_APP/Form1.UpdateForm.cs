@@ -162,25 +162,25 @@ namespace GENERATOR_APP
 
 
 
-                string test;
+                string log_line;
 
                 // Each log page shows five entries. The displayed index is the page start plus the
                 // row, so a page start of 10 shows 10 to 14.
                 for (ushort i = 0; i < 5; i++)
                 {
 
-                    test = string.Format(" {0, -6} {1, -5}   {2, -4}    {3, -40}  {4, -10}", alarm_index + i, t_seq_num_a[i], t_ecode[i], t_event_type_a[i], t_timedate_a[i]);
+                    log_line = string.Format(" {0, -6} {1, -5}   {2, -4}    {3, -40}  {4, -10}", alarm_index + i, t_seq_num_a[i], t_ecode[i], t_event_type_a[i], t_timedate_a[i]);
 
-                    lb_alarm.Items.Add(test);
+                    lb_alarm.Items.Add(log_line);
 
-                    test = string.Format(" {0, -6} {1, -5}   {2, -30}  {3, -10}", main_index + i, t_seq_num_m[i], t_event_type_m[i], t_timedate_m[i]);
-                    tb_maint.Text += test + "\r\n";
+                    log_line = string.Format(" {0, -6} {1, -5}   {2, -30}  {3, -10}", main_index + i, t_seq_num_m[i], t_event_type_m[i], t_timedate_m[i]);
+                    tb_maint.Text += log_line + "\r\n";
 
-                    test = string.Format(" {0, -6} {1, -5}   {2, -30}  {3, -10}", run_index + i, t_seq_num_r[i], t_event_type_r[i], t_timedate_r[i]);
-                    tb_run.Text += test + "\r\n";
+                    log_line = string.Format(" {0, -6} {1, -5}   {2, -30}  {3, -10}", run_index + i, t_seq_num_r[i], t_event_type_r[i], t_timedate_r[i]);
+                    tb_run.Text += log_line + "\r\n";
 
-                    test = string.Format(" {0, -4} {1, -6} {2, -11} {3,-8} {4,-8} {5,-8} {6,-7} {7, -10}", settings_log_index + i, t_seq_num_settings_log[i], t_event_type_settings_log[i], t_reg_settings_log[i], t_default_value[i], t_original_value[i], t_final_value[i], t_timedate_settings_log[i]);
-                    tb_settings_log.Text += test + "\r\n";
+                    log_line = string.Format(" {0, -4} {1, -6} {2, -11} {3,-8} {4,-8} {5,-8} {6,-7} {7, -10}", settings_log_index + i, t_seq_num_settings_log[i], t_event_type_settings_log[i], t_reg_settings_log[i], t_default_value[i], t_original_value[i], t_final_value[i], t_timedate_settings_log[i]);
+                    tb_settings_log.Text += log_line + "\r\n";
                 }
 
                 //Update Snapshot DataGridView Values
@@ -230,13 +230,11 @@ namespace GENERATOR_APP
                 if (t_config_upd_status.Contains("One or more write failed")) l_config_upd_status.ForeColor = Color.Tomato;
                 else l_config_upd_status.ForeColor = Color.SpringGreen;
 
-                string all_tm_enb = "";
-                if (t_2wire == 0) all_tm_enb = "No";
-                else all_tm_enb = "Yes";
+                string two_wire_enabled = "";
+                if (t_2wire == 0) two_wire_enabled = "No";
+                else two_wire_enabled = "Yes";
 
-                string model = "";
-
-                model = get_model_id_text(t_model);
+                string model = get_model_id_text(t_model);
 
                 string fuel = "";
                 // The raw value 0 shows as LPV and 1 as NG. Any other value is shown with its raw
@@ -245,9 +243,9 @@ namespace GENERATOR_APP
                 else if (t_fuel_type == 1) fuel = "NG";
                 else fuel = "H2O - " + t_fuel_type.ToString();
 
-                string enab_start = "";
-                if (t_theft_alarm_en == 0) enab_start = "No";
-                else enab_start = "Yes";
+                string theft_alarm_enabled = "";
+                if (t_theft_alarm_en == 0) theft_alarm_enabled = "No";
+                else theft_alarm_enabled = "Yes";
 
                 string overload_alarm = "";
                 if (t_overload_alarm == 1) overload_alarm = "Yes";
@@ -365,12 +363,12 @@ namespace GENERATOR_APP
                 l_volt_dropout.Text = "Dropout Voltage   (V)        - " + t_volt_dropout;
                 l_volt_target.Text = "Target Voltage    (V)        - " + t_volt_target;
                 l_cold.Text = "Cold Start Transfer Enable   - " + cold_state;
-                l_theft_alarm.Text = "Enable Theft Alarm           - " + enab_start;
+                l_theft_alarm.Text = "Enable Theft Alarm           - " + theft_alarm_enabled;
                 l_overload_alarm.Text = "Disable Overload Alarm       - " + overload_alarm;
                 l_estop_enable.Text = "Enable Estop Alarm           - " + estop_alarm;
                 l_fuel_type.Text = "Fuel Type                 - " + fuel;
                 l_brightness.Text = "Quadclops Brightness      - " + t_brightness;
-                l_2wire.Text = "2-Wire Enable             - " + all_tm_enb;
+                l_2wire.Text = "2-Wire Enable             - " + two_wire_enabled;
                 l_exer_speed.Text = "Exercise Speed (RPMs)     - " + t_exer_speed;
                 l_exer_freq.Text = "Exercise Frequency        - " + t_exer_freq;
                 l_exer_day.Text = "Exercise Day/Date         - " + t_exer_day;
@@ -1673,18 +1671,18 @@ namespace GENERATOR_APP
                                     switch (IOstate)
                                     {
                                         case (2): // waiting for User response
-                                            string test_str = "";
+                                            string led_state = "";
                                             // The instruction text ends with the LED's current
                                             // on/off state, where IO_data_reg 1 means ON.
                                             if (IO_data_reg == 1)
                                             {
-                                                test_str = " ON";
+                                                led_state = " ON";
                                             }
                                             else
                                             {
-                                                test_str = " OFF";
+                                                led_state = " OFF";
                                             }
-                                            l_active_test_instructions.Text = IOTests_list.t_IOtest_instructions_array[IOtestNum, 0] + test_str;
+                                            l_active_test_instructions.Text = IOTests_list.t_IOtest_instructions_array[IOtestNum, 0] + led_state;
                                             if (IOtest_button_pressed_state != IOtestNum)
                                             {
 
@@ -1857,14 +1855,14 @@ namespace GENERATOR_APP
 
                                             l_IOtestName.Text = IOTests_list.t_IOtest_names_array[IOtestNum];
                                             l_active_test_instructions.Text = IOTests_list.t_IOtest_instructions_array[IOtestNum, 0];
-                                            string test_con;
-                                            test_con = "Fuel Pressure: " + "\n" + "Oil Pressure: " + "\n" + "Generator Voltage: " + "\n" +
+                                            string reading_names;
+                                            reading_names = "Fuel Pressure: " + "\n" + "Oil Pressure: " + "\n" + "Generator Voltage: " + "\n" +
                                                   "Generator frequency: " + "\n" + "Generator Current: ";
 
                                             IOTest_summary_panel.Visible = true;
                                             l_versions.Visible = false;
                                             l_IOTest_Summary_pass_fail.Visible = false;
-                                            l_IOTest_summary_names.Text = "\n" + test_con;
+                                            l_IOTest_summary_names.Text = "\n" + reading_names;
                                             break;
                                         case (1): // Waiting for data
                                             l_IOtestName.Text = IOTests_list.t_IOtest_names_array[IOtestNum];
@@ -1876,13 +1874,13 @@ namespace GENERATOR_APP
                                             running_tests_temp_results = t.ToString() + " (in.H2O)" + "\n" + oil_press_from_ecu.ToString() + " psi" + "\n" + t_gene_volt + " V" + "\n" +
                                                                          t_gene_freq + " Hz" + "\n" + t_gene_curr + " A";
 
-                                            test_con = "Fuel Pressure: " + "\n" + "Oil Pressure: " + "\n" + "Generator Voltage: " + "\n" +
+                                            reading_names = "Fuel Pressure: " + "\n" + "Oil Pressure: " + "\n" + "Generator Voltage: " + "\n" +
                                                   "Generator frequency: " + "\n" + "Generator Current: ";
 
                                             IOTest_summary_panel.Visible = true;
                                             l_versions.Visible = false;
                                             l_IOTest_Summary_pass_fail.Visible = true;
-                                            l_IOTest_summary_names.Text = test_con;
+                                            l_IOTest_summary_names.Text = reading_names;
                                             l_IOTest_Summary_pass_fail.Text = running_tests_temp_results;
                                             if (IOtest_button_pressed_state != IOtestNum)
                                             {
@@ -1964,12 +1962,12 @@ namespace GENERATOR_APP
                                                 case 2:
                                                     // The reboot instruction text at index 3 is split on
                                                     // '*'. It must contain at least one '*', or
-                                                    // str_rep[1] throws. The current and the voltage are
+                                                    // instruction_parts[1] throws. The current and the voltage are
                                                     // inserted around that split point.
-                                                    string[] str_rep = IOTests_list.t_IOtest_instructions_array[IOtestNum, 3].Split('*');
-                                                    string str_2 = str_rep[0];
-                                                    str_2 += t_gene_curr + " A " + str_rep[1] + " " + t_gene_volt + " v";
-                                                    l_active_test_instructions.Text = "State = " + t_stat + ". " + str_2;
+                                                    string[] instruction_parts = IOTests_list.t_IOtest_instructions_array[IOtestNum, 3].Split('*');
+                                                    string instruction_text = instruction_parts[0];
+                                                    instruction_text += t_gene_curr + " A " + instruction_parts[1] + " " + t_gene_volt + " v";
+                                                    l_active_test_instructions.Text = "State = " + t_stat + ". " + instruction_text;
                                                     break;
                                                 case 3:
                                                     l_active_test_instructions.Text = "State = " + t_stat + ". " + IOTests_list.t_IOtest_instructions_array[IOtestNum, 4];
@@ -2020,11 +2018,11 @@ namespace GENERATOR_APP
 
                                 break;
                             case (99): //Render Summary  no entering or state 0 because all the tests that pass or fail must store thier values (done at mudule level)
-                                string test_out_0;
-                                string test_out_1;
-                                string t_in;
-                                test_out_0 = "";
-                                test_out_1 = "";
+                                string summary_names;
+                                string summary_results;
+                                string test_result;
+                                summary_names = "";
+                                summary_results = "";
 
                                 // The summary lists tests 0 to 13. A test is included when its bit
                                 // is set in either selection mask. For example, IO_tests_to_run_1
@@ -2034,7 +2032,7 @@ namespace GENERATOR_APP
 
                                     if (((1 << i) & IO_tests_to_run_1) == (1 << i) | ((1 << i) & IO_tests_to_run_2) == (1 << i))
                                     {
-                                        t_in = "";
+                                        test_result = "";
                                         // A null reading means that test never stored a pass or
                                         // fail result, so it is reported as not run.
                                         if (IO_test_readings[i] != null)
@@ -2043,23 +2041,23 @@ namespace GENERATOR_APP
                                             {
                                                 if (IO_test_readings[i].Contains("FAIL"))
                                                 {
-                                                    t_in = "FAIL" + "\n" + IO_test_readings[i];
+                                                    test_result = "FAIL" + "\n" + IO_test_readings[i];
                                                 }
                                                 else
                                                 {
-                                                    t_in = "PASS" + "\n" + IO_test_readings[i];
+                                                    test_result = "PASS" + "\n" + IO_test_readings[i];
                                                 }
                                             }
                                             else
                                             {
-                                                t_in = IO_test_readings[i];
+                                                test_result = IO_test_readings[i];
                                             }
                                         }
                                         else
                                         {
                                             if (i == 13)
                                             {
-                                                t_in = "Unknown / Didn't Run" + " " + "\n" +
+                                                test_result = "Unknown / Didn't Run" + " " + "\n" +
                                                        "Unknown / Didn't Run" + " " + "\n" +
                                                        "Unknown / Didn't Run" + " " + "\n" +
                                                        "Unknown / Didn't Run" + " " + "\n" +
@@ -2067,7 +2065,7 @@ namespace GENERATOR_APP
                                             }
                                             else
                                             {
-                                                t_in = "Unknown / Didn't Run";
+                                                test_result = "Unknown / Didn't Run";
                                             }
                                         }
 
@@ -2075,8 +2073,8 @@ namespace GENERATOR_APP
                                         // newline-separated columns. Each must get exactly one
                                         // line per test, or the rows in the two labels drift
                                         // apart.
-                                        test_out_0 += IOTests_list.t_IOtest_names_array[i] + "\n";
-                                        test_out_1 += t_in + "\n";
+                                        summary_names += IOTests_list.t_IOtest_names_array[i] + "\n";
+                                        summary_results += test_result + "\n";
                                     }
                                 }
 
@@ -2089,8 +2087,8 @@ namespace GENERATOR_APP
                                 l_versions.Text += "\n" + t_eeprom_ver + "\n";
                                 l_versions.Text += t_fw_build + "\n";
 
-                                l_IOTest_summary_names.Text = test_out_0;
-                                l_IOTest_Summary_pass_fail.Text = test_out_1;
+                                l_IOTest_summary_names.Text = summary_names;
+                                l_IOTest_Summary_pass_fail.Text = summary_results;
 
                                 // The overall verdict comes only from IOTest_FailFlag, not from
                                 // re-reading the stored results.

@@ -238,20 +238,20 @@ namespace GENERATOR_APP
                     }
                     else 
                     {
-                        bool f_print = false;
+                        bool skip_row = false;
                         Log_string = "";
                         for (short y = 0; y < 23; y++)
                         {   //Checks if Value is null, if it is end loop early for subsequent indexes
                             //if the current index is 0 ( first iteration )
                             if(y == 0)
                             {   //if value is null dont print
-                                if(tuning_log[i, y] == null) { f_print = true; }
+                                if(tuning_log[i, y] == null) { skip_row = true; }
                             }
                             Log_string = Log_string + tuning_log[i, y] + ",";
                         }
                         Log_string = Log_string + (11 - i) + " changes ago";
-                        if (!f_print){ sw.WriteLine(Log_string); }
-                        else { f_print = false; }
+                        if (!skip_row){ sw.WriteLine(Log_string); }
+                        else { skip_row = false; }
                     }
                 }
                 string current_values_line = " ,";

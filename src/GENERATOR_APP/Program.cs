@@ -44,13 +44,13 @@ namespace GENERATOR_APP
                 return null;
             if (controls_library != null)
                 return controls_library;
-            using (Stream streamX = Assembly.GetExecutingAssembly().GetManifestResourceStream("GENERATOR_APP.Generac.Winforms.Controls.dll"))
+            using (Stream resource = Assembly.GetExecutingAssembly().GetManifestResourceStream("GENERATOR_APP.Generac.Winforms.Controls.dll"))
             {
                 // A single Read call is trusted to fill the whole buffer with the resource's
                 // bytes.
-                byte[] arrAssemblyData = new byte[streamX.Length];
-                streamX.Read(arrAssemblyData, 0, arrAssemblyData.Length);
-                return controls_library = Assembly.Load(arrAssemblyData);
+                byte[] assemblyData = new byte[resource.Length];
+                resource.Read(assemblyData, 0, assemblyData.Length);
+                return controls_library = Assembly.Load(assemblyData);
             }
         }
     }
